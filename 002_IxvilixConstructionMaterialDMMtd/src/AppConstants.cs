@@ -1,4 +1,3 @@
-using Ixvilix.Construction.MaterialDM.MtdEntity;
 using Ixvilix.Construction.Systems.DB;
 using System;
 using System.Drawing;
@@ -92,6 +91,25 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
         /// <summary>総数</summary>
         public const int Count = 14;
 
+        /// <summary>ふるいの添字</summary>
+        public enum Index
+        {
+            _53,
+            _37_5,
+            _31_5,
+            _26_5,
+            _19,
+            _13_2,
+            _9_5,
+            _4_75,
+            _2_36,
+            _1_18,
+            _0_6,
+            _0_3,
+            _0_15,
+            _0_075,
+        }
+
         /// <summary>数値</summary>
         public static readonly decimal[] Value = {
             53m,
@@ -172,6 +190,30 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
     {
         /// <summary>総数</summary>
         public const int Count = 19;
+
+        /// <summary>ふるいの添字</summary>
+        public enum FreeSize
+        {
+            D106000Log,
+            D075000Log,
+            D063000Log,
+            D053000Log,
+            D037500Log,
+            D031500Log,
+            D026500Log,
+            D019000Log,
+            D016000Log,
+            D013200Log,
+            D009500Log,
+            D004750Log,
+            D002360Log,
+            D001180Log,
+            D000600Log,
+            D000425Log,
+            D000300Log,
+            D000150Log,
+            D000075Log,
+        }
 
         /// <summary>数値</summary>
         public static readonly decimal[] Value = {

@@ -1,6 +1,5 @@
 using System;
 
-using Ixvilix.Construction.MaterialDM.MtdEntityLinq;
 using Ixvilix.Construction.Systems.DB;
 
 namespace Ixvilix.Construction.MaterialDM.MtdCommon

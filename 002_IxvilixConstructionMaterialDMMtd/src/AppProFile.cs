@@ -4,7 +4,6 @@ using Ixvilix.Construction.Systems.DB;
 using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixvilix.Construction.MaterialDM.MtdEntityLinq;
 
 namespace Ixvilix.Construction.MaterialDM.MtdCommon
 {

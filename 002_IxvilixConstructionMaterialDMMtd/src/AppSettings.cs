@@ -7,7 +7,6 @@ using System.Reflection;
 using Ixvilix.Construction.Systems.DB;
 using Ixvilix.Construction.Systems.IO;
 using Ixvilix.Construction.Systems.Utility;
-using Ixvilix.Construction.MaterialDM.MtdEntityLinq;
 
 namespace Ixvilix.Construction.MaterialDM.MtdCommon
 {

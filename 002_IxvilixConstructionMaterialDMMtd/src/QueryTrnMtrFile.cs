@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Ixvilix.Construction.MaterialDM.MtdCommon;
-using Ixvilix.DB.LinqToSql;
 
 namespace Ixvilix.Construction.MaterialDM.MtdCommon {
     /// <summary>
