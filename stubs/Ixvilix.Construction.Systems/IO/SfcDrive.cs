@@ -1,0 +1,28 @@
+// Stand-in for the maker's SfcDrive (Ixvilix.Construction.Systems.IO): whether a folder can be read or written.
+using System;
+using System.IO;
+
+namespace Ixvilix.Construction.Systems.IO
+{
+    public static class SfcDrive
+    {
+        public static bool IsReadReady(string folder)
+        {
+            return !string.IsNullOrEmpty(folder) && Directory.Exists(folder);
+        }
+
+        public static bool IsWriteReady(string folder)
+        {
+            if (!IsReadReady(folder)) return false;
+            string probe = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".tmp");
+            try
+            {
+                File.WriteAllBytes(probe, new byte[0]);
+                File.Delete(probe);
+                return true;
+            }
+            catch (IOException) { return false; }
+            catch (UnauthorizedAccessException) { return false; }
+        }
+    }
+}
