@@ -87,7 +87,7 @@ namespace Ixvilix.Construction.MaterialDM
 			}
 			if (targetFolderID == null)
 			{
-				SysFolder sysFolder = DBManagerDialog.CreateFolder(folderName: "データフォルダ", sortIndex: 0, allowPasswordModified: false);
+				SysFolder sysFolder = DBManagerDialog.CreateFolder(folderName: "データフォルダ", sourceFolderID: 0, withFileData: false);
 				if (sysFolder != null)
 				{
 					targetFolderID = sysFolder.FolderID;
@@ -322,13 +322,13 @@ namespace Ixvilix.Construction.MaterialDM
 			DialogResult result = DialogResult.None;
 			switch (AppSettings.ProFile.Database.BackupMode)
 			{
-				case DatabaseBackupMode.NoBackup:
+				case DatabaseBackupMode.NonBackup:
 					result = DialogResult.Cancel;
 					break;
 				case DatabaseBackupMode.AlwaysBackup:
 					result = DialogResult.OK;
 					break;
-				case DatabaseBackupMode.ConfirmBackup:
+				case DatabaseBackupMode.QueryBackup:
                     result = SfcMessageBox.Show("データベースのバックアップを実行しますか？", SfcMessageBoxStyle.YesNo_Info_2Button);
 					break;
 			}
@@ -378,7 +378,7 @@ namespace Ixvilix.Construction.MaterialDM
 			// DisableRevCalc is 0. It is left only through btnExitRevCalc.
 			switch (AppSettings.CalculationMode)
 			{
-				case CalculationMode.ForwardCalc:
+				case CalculationMode.Normal:
 					int disableRevCalc = AppSettings.GetSysSettingsValue<int>("RevCalc", "DisableRevCalc");
 					if (disableRevCalc == 0)
 					{
@@ -389,19 +389,19 @@ namespace Ixvilix.Construction.MaterialDM
 								this.pnlTitleBar.BackColor = AppColors.RevCalc;
 								this.pnlTitleBar.ForeColor = Color.Black;
 								this.btnExitRevCalc.Visible = true;
-								AppSettings.CalculationMode = CalculationMode.ReverseCalc;
+								AppSettings.CalculationMode = CalculationMode.Reverse;
 								doChangeCalcMode = true;
 							}
 						}
 					}
 					break;
-				case CalculationMode.ReverseCalc:
+				case CalculationMode.Reverse:
 					if (sender == this.btnExitRevCalc)
 					{
 						this.pnlTitleBar.BackColor = Color.Navy;
 						this.pnlTitleBar.ForeColor = Color.White;
 						this.btnExitRevCalc.Visible = false;
-						AppSettings.CalculationMode = CalculationMode.ForwardCalc;
+						AppSettings.CalculationMode = CalculationMode.Normal;
 						doChangeCalcMode = true;
 					}
 					break;
@@ -435,7 +435,7 @@ namespace Ixvilix.Construction.MaterialDM
 			{
 				SfcCapsular<TrnMtrFile> trnMtrFile = new SfcCapsular<TrnMtrFile>();
 				trnMtrFile.Value = _fileList[this.sheFileList.ActiveMRowIndex];
-				_unitFrame = new AppUnitFrame1010(lblTitle: this.lblUnitTitle, trnMtrFile: trnMtrFile);
+				_unitFrame = new AppUnitFrame1010(lblUnitTitle: this.lblUnitTitle, targetFile: trnMtrFile);
 			}
 			else if (sender == this.btnUnitOpen3010)
 			{
@@ -602,15 +602,15 @@ namespace Ixvilix.Construction.MaterialDM
 
 			if (sender == this.btnFileNew)
 			{
-				frmDialog = new FileHandlerDialog(mode: FileHandleMode.New, trnMtrFile: trnMtrFile);
+				frmDialog = new FileHandlerDialog(fileHandleMode: FileHandleMode.New, targetFile: trnMtrFile);
 			}
 			if (sender == this.btnFileCopy)
 			{
-				frmDialog = new FileHandlerDialog(mode: FileHandleMode.Copy, trnMtrFile: trnMtrFile);
+				frmDialog = new FileHandlerDialog(fileHandleMode: FileHandleMode.Copy, targetFile: trnMtrFile);
 			}
 			if (sender == this.btnFileDelete)
 			{
-				frmDialog = new FileHandlerDialog(mode: FileHandleMode.Delete, trnMtrFile: trnMtrFile);
+				frmDialog = new FileHandlerDialog(fileHandleMode: FileHandleMode.Delete, targetFile: trnMtrFile);
 			}
 
 			DialogResult result = DialogResult.None;

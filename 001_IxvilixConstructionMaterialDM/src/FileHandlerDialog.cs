@@ -123,7 +123,7 @@ namespace Ixvilix.Construction.MaterialDM
             targetFile.CategoryName = (string)this.cboNewCategoryName.Value;
             targetFile.GroupName = (string)this.cboNewGroupName.Value;
             // 他のプロパティの初期値設定（ダイアログ操作できないコントロールのみ
-            targetFile.SettingStatus = (int)DataEntryStatus.NoneEntry;
+            targetFile.SettingStatus = (int)SettingStatus.Default;
             targetFile.CompanyName = AppSettings.GetSysSettingsValue<string>("DefaultValue", "CompanyName");
             targetFile.PlantName = AppSettings.GetSysSettingsValue<string>("DefaultValue", "PlantName");
             targetFile.SieveTestOutputStyle = AppSettings.GetSysSettingsValue<int>("DefaultValue", "SieveTestOutputStyle");
@@ -180,18 +180,18 @@ namespace Ixvilix.Construction.MaterialDM
             DBManagerDialog.WriteToTmp(
                 dataContext: dataContext,
                 folderID: AppSettings.ProFile.Database.TargetFolderID,
-                pageOut: false,
-                pointOut: true,
-                sourceFileID: _targetFile.Value.FileID
+                incMaster: false,
+                incFile: true,
+                fileID: _targetFile.Value.FileID
             );
 
             // ワーク用データベースから新規作成相当で複写
             DBManagerDialog.ReadFromTmp(
                 dataContext: dataContext,
                 folderID: AppSettings.ProFile.Database.TargetFolderID,
-                pageRead: false,
-                pointRead: true,
-                targetFileID: newFileID
+                incMaster: false,
+                incFile: true,
+                fileID: newFileID
             );
 
             // 現在編集中のデータベースで複写新規作成したファイルを参照

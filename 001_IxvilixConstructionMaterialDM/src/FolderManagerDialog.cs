@@ -14,7 +14,7 @@ using Ixvilix.Construction.Windows.Controls;
 namespace Ixvilix.Construction.MaterialDM
 {
   /// <summary>操作するデータフォルダを切り替える為のダイアログ</summary>
-  public class FolderManagerDialog : SelriniaForm
+  public class FolderManagerDialog : SfcForm
   {
     // 操作モード
     private static class FunctionMode
@@ -123,7 +123,7 @@ namespace Ixvilix.Construction.MaterialDM
     {
       switch (position)
       {
-        case HighlightPosition.Current:  // 現在選択フォルダに位置へセット
+        case HighlightPosition.Keep:  // 現在選択フォルダに位置へセット
           for (int i = 0; i < this._folderList.Count; i++)
           {
             if (this._folderList[i].FolderID == AppSettings.ProFile.Database.TargetFolderID)
@@ -136,7 +136,7 @@ namespace Ixvilix.Construction.MaterialDM
           }
           break;
 
-        case HighlightPosition.Bottom:  // 一番下にセット
+        case HighlightPosition.Last:  // 一番下にセット
           this.sheFolderList.ActiveMRowIndex = this.sheFolderList.MRows.Count - 1;
           this.sheFolderList.TopLeft = new GrapeCity.Win.ElTabelle.MPosition(this.sheFolderList.ActiveMRowIndex, 0, 0);
           break;
@@ -224,7 +224,7 @@ namespace Ixvilix.Construction.MaterialDM
           // Only a null value is rejected here.
           if (this.txtFolderName.Value == null)
           {
-            SelriniaMessageBox.Show("フォルダ名が設定されていません。", SelriniaMessageBoxButtons.OK, SelriniaMessageBoxIcon.Error);
+            SfcMessageBox.Show("フォルダ名が設定されていません。", SfcMessageBoxStyle.OKError);
             this.DialogResult = DialogResult.Cancel;
             this.txtFolderName.Select();
           }
@@ -244,7 +244,7 @@ namespace Ixvilix.Construction.MaterialDM
                                   .Count();
             if (count > 0)
             {
-              SelriniaMessageBox.Show("フォルダ名が重複しています。", SelriniaMessageBoxButtons.OK, SelriniaMessageBoxIcon.Error);
+              SfcMessageBox.Show("フォルダ名が重複しています。", SfcMessageBoxStyle.OKError);
               this.DialogResult = DialogResult.Cancel;
               this.txtFolderName.Select();
             }
@@ -265,7 +265,7 @@ namespace Ixvilix.Construction.MaterialDM
                                   .Count();
             if (count > 0)
             {
-              SelriniaMessageBox.Show("フォルダ名が重複しています。", SelriniaMessageBoxButtons.OK, SelriniaMessageBoxIcon.Error);
+              SfcMessageBox.Show("フォルダ名が重複しています。", SfcMessageBoxStyle.OKError);
               this.DialogResult = DialogResult.Cancel;
               this.txtFolderName.Select();
             }
@@ -280,7 +280,7 @@ namespace Ixvilix.Construction.MaterialDM
         if (this.rdoFunction.Value == FunctionMode.FolderDelete 
           && this._folderList[this.sheFolderList.ActiveMRowIndex].FolderID == AppSettings.ProFile.Database.TargetFolderID)
         {
-          SelriniaMessageBox.Show("現在の処理対象フォルダは削除できません。", SelriniaMessageBoxButtons.OK, SelriniaMessageBoxIcon.Error);
+          SfcMessageBox.Show("現在の処理対象フォルダは削除できません。", SfcMessageBoxStyle.OKError);
           this.DialogResult = DialogResult.Cancel;
         }
       }
@@ -292,7 +292,7 @@ namespace Ixvilix.Construction.MaterialDM
         {
           // The user's answer becomes the result, so choosing Cancel here stops the delete and
           // goes through the same path as a failed check.
-          this.DialogResult = SelriniaMessageBox.Show("選択されているフォルダを削除します。よろしいですか？", SelriniaMessageBoxButtons.OKCancel, SelriniaMessageBoxIcon.Warning);
+          this.DialogResult = SfcMessageBox.Show("選択されているフォルダを削除します。よろしいですか？", SfcMessageBoxStyle.OKCancelWarning);
         }
       }
 
@@ -301,7 +301,7 @@ namespace Ixvilix.Construction.MaterialDM
       {
         if (this.rdoFunction.Value == FunctionMode.FolderSelect)
         {
-          this.DialogResult = SelriniaMessageBox.Show("選択されているフォルダに切り替えます。よろしいですか？", SelriniaMessageBoxButtons.OKCancel, SelriniaMessageBoxIcon.Question);
+          this.DialogResult = SfcMessageBox.Show("選択されているフォルダに切り替えます。よろしいですか？", SfcMessageBoxStyle.OKCancelQuestion);
         }
       }
 
@@ -328,7 +328,7 @@ namespace Ixvilix.Construction.MaterialDM
       this.RefreshFolderList();
 
       // 処理対象のフォルダにハイライトバーをセット
-      SettingHighlightBar(HighlightPosition.Current);
+      SettingHighlightBar(HighlightPosition.Keep);
     }
 
     /// <summary>イベントハンドル：フォーム終了時</summary>
@@ -355,7 +355,7 @@ namespace Ixvilix.Construction.MaterialDM
               // The layout is reset before the reload; switch mode does not read _folderList, so
               // this order is harmless.
               this.RefreshFolderList();
-              SettingHighlightBar(HighlightPosition.Bottom);
+              SettingHighlightBar(HighlightPosition.Last);
               // Keeps the dialog open after creating the folder and returns to switch mode. The
               // list is ordered by FolderID, so the bottom row holds the highest ID.
               e.Cancel = true;
@@ -457,16 +457,16 @@ namespace Ixvilix.Construction.MaterialDM
     #region デザイナ
 
     private System.ComponentModel.IContainer components = null;
-    private SelriniaSheet sheFolderList;
-    private SelriniaRadioGroup rdoFunction;
-    private SelriniaLabel lblFolderName;
-    private SelriniaTextBox txtFolderName;
-    private SelriniaButton btnCancel;
-    private SelriniaButton btnOK;
-    private SelriniaLabel lblCreateMode;
-    private SelriniaRadioGroup rdoCreateMode;
-    private SelriniaLabel selriniaLabel3;
-    private SelriniaLabel lblMessage;
+    private SfcSheet sheFolderList;
+    private SfcRadioGroup rdoFunction;
+    private SfcLabel lblFolderName;
+    private SfcTextBox txtFolderName;
+    private SfcButton btnCancel;
+    private SfcButton btnOK;
+    private SfcLabel lblCreateMode;
+    private SfcRadioGroup rdoCreateMode;
+    private SfcLabel selriniaLabel3;
+    private SfcLabel lblMessage;
 
     /// <summary>使用中のリソースをすべてクリーンアップします。</summary>
     /// <param name="disposing">マネージ リソースが破棄される場合 true</param>
@@ -483,23 +483,23 @@ namespace Ixvilix.Construction.MaterialDM
     private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FolderManagerDialog));
-      SelriniaRadioGroup.RadioItem radioItem1 = new SelriniaRadioGroup.RadioItem();
-      SelriniaRadioGroup.RadioItem radioItem2 = new SelriniaRadioGroup.RadioItem();
-      SelriniaRadioGroup.RadioItem radioItem3 = new SelriniaRadioGroup.RadioItem();
-      SelriniaRadioGroup.RadioItem radioItem4 = new SelriniaRadioGroup.RadioItem();
-      SelriniaRadioGroup.RadioItem radioItem5 = new SelriniaRadioGroup.RadioItem();
-      SelriniaRadioGroup.RadioItem radioItem6 = new SelriniaRadioGroup.RadioItem();
-      SelriniaRadioGroup.RadioItem radioItem7 = new SelriniaRadioGroup.RadioItem();
-      this.sheFolderList = new SelriniaSheet();
-      this.rdoFunction = new SelriniaRadioGroup();
-      this.lblFolderName = new SelriniaLabel();
-      this.txtFolderName = new SelriniaTextBox();
-      this.rdoCreateMode = new SelriniaRadioGroup();
-      this.lblCreateMode = new SelriniaLabel();
-      this.btnCancel = new SelriniaButton();
-      this.btnOK = new SelriniaButton();
-      this.selriniaLabel3 = new SelriniaLabel();
-      this.lblMessage = new SelriniaLabel();
+      SfcRadioGroup.RadioItem radioItem1 = new SfcRadioGroup.RadioItem();
+      SfcRadioGroup.RadioItem radioItem2 = new SfcRadioGroup.RadioItem();
+      SfcRadioGroup.RadioItem radioItem3 = new SfcRadioGroup.RadioItem();
+      SfcRadioGroup.RadioItem radioItem4 = new SfcRadioGroup.RadioItem();
+      SfcRadioGroup.RadioItem radioItem5 = new SfcRadioGroup.RadioItem();
+      SfcRadioGroup.RadioItem radioItem6 = new SfcRadioGroup.RadioItem();
+      SfcRadioGroup.RadioItem radioItem7 = new SfcRadioGroup.RadioItem();
+      this.sheFolderList = new SfcSheet();
+      this.rdoFunction = new SfcRadioGroup();
+      this.lblFolderName = new SfcLabel();
+      this.txtFolderName = new SfcTextBox();
+      this.rdoCreateMode = new SfcRadioGroup();
+      this.lblCreateMode = new SfcLabel();
+      this.btnCancel = new SfcButton();
+      this.btnOK = new SfcButton();
+      this.selriniaLabel3 = new SfcLabel();
+      this.lblMessage = new SfcLabel();
       ((System.ComponentModel.ISupportInitialize)(this.sheFolderList)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.txtFolderName)).BeginInit();
       this.SuspendLayout();

@@ -9,156 +9,156 @@ using Ixvilix.Construction.MaterialDM.Properties;
 namespace Ixvilix.Construction.MaterialDM
 {
     #region コンポーネント設定
-    public partial class SettingOptionDialog : SelriniaForm
+    public partial class SettingOptionDialog : SfcForm
     {
         /// <summary>
         /// 環境設定画面を初期化します。
         /// </summary>
         private void InitializeComponent()
         {
-            this.btnOK = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.btnCancel = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.selriniaTabControl = new Ixvilix.Construction.Windows.Controls.SelriniaTabControl();
+            this.btnOK = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.btnCancel = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.sfcTabControl = new Ixvilix.Construction.Windows.Controls.SfcTabControl();
             this.tabPageDatabase = new System.Windows.Forms.TabPage();
-            this.txtIoShareFolderPathOfClient = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.txtIoShareFolderPathOfServer = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel59 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel58 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel33 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.cboBaseConnectionString = new Ixvilix.Construction.Windows.Controls.SelriniaComboBox();
-            this.selriniaGroupBox2 = new Ixvilix.Construction.Windows.Controls.SelriniaGroupBox();
-            this.txtDBName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel61 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtSQLVersion = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel4 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtDBVersion = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel5 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaGroupBox1 = new Ixvilix.Construction.Windows.Controls.SelriniaGroupBox();
-            this.numCommandTimeout = new Ixvilix.Construction.Windows.Controls.SelriniaNumberBox();
-            this.selriniaLabel65 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtPhysicalLogFilePath = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel15 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtPhysicalFilePath = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel27 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtLogicalLogFileName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel28 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtLogicalFileName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel23 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtDatabaseName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel16 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel22 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtInstanceName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel21 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtBaseRestoreSqlString = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel1 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtBaseBackupSqlString = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel2 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
+            this.txtIoShareFolderPathOfClient = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.txtIoShareFolderPathOfServer = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel59 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel58 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel33 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.cboBaseConnectionString = new Ixvilix.Construction.Windows.Controls.SfcComboBox();
+            this.sfcGroupBox2 = new Ixvilix.Construction.Windows.Controls.SfcGroupBox();
+            this.txtDBName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel61 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtSQLVersion = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel4 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtDBVersion = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel5 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcGroupBox1 = new Ixvilix.Construction.Windows.Controls.SfcGroupBox();
+            this.numCommandTimeout = new Ixvilix.Construction.Windows.Controls.SfcNumberBox();
+            this.sfcLabel65 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtPhysicalLogFilePath = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel15 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtPhysicalFilePath = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel27 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtLogicalLogFileName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel28 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtLogicalFileName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel23 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtDatabaseName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel16 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel22 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtInstanceName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel21 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtBaseRestoreSqlString = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel1 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtBaseBackupSqlString = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel2 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
             this.tabPageOleDb = new System.Windows.Forms.TabPage();
-            this.cboProviderName = new Ixvilix.Construction.Windows.Controls.SelriniaComboBox();
-            this.selriniaLabel47 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtOleDbBaseConnectionString = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel48 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
+            this.cboProviderName = new Ixvilix.Construction.Windows.Controls.SfcComboBox();
+            this.sfcLabel47 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtOleDbBaseConnectionString = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel48 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
             this.tabPageClientSettings = new System.Windows.Forms.TabPage();
-            this.selriniaLabel26 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel24 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.btnDatabaseBackupFolderPath = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.txtDatabaseBackupFolderPath = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel3 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.cboDatabaseBackupMode = new Ixvilix.Construction.Windows.Controls.SelriniaComboBox();
-            this.selriniaLabel25 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel19 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel18 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.btnDatabaseOutputFolderPath = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.txtDatabaseOutputFolderPath = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel17 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.btnExcelOutputFolderPath = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.txtExcelOutputFolderPath = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel6 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
+            this.sfcLabel26 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel24 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.btnDatabaseBackupFolderPath = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.txtDatabaseBackupFolderPath = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel3 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.cboDatabaseBackupMode = new Ixvilix.Construction.Windows.Controls.SfcComboBox();
+            this.sfcLabel25 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel19 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel18 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.btnDatabaseOutputFolderPath = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.txtDatabaseOutputFolderPath = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel17 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.btnExcelOutputFolderPath = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.txtExcelOutputFolderPath = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel6 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
             this.tabPageDefaultValue = new System.Windows.Forms.TabPage();
-            this.selriniaGroupBox3 = new Ixvilix.Construction.Windows.Controls.SelriniaGroupBox();
-            this.txtSievingMethod = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel56 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.cboSieveTestOutputStyle = new Ixvilix.Construction.Windows.Controls.SelriniaComboBox();
-            this.selriniaLabel57 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaGroupBox5 = new Ixvilix.Construction.Windows.Controls.SelriniaGroupBox();
-            this.txtAggregateTypeName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel30 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.numSpinCount = new Ixvilix.Construction.Windows.Controls.SelriniaNumberBox();
-            this.numBallMass = new Ixvilix.Construction.Windows.Controls.SelriniaNumberBox();
-            this.numBallQuantity = new Ixvilix.Construction.Windows.Controls.SelriniaNumberBox();
-            this.txtGradingTypeName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel9 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel12 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel37 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel29 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaGroupBox4 = new Ixvilix.Construction.Windows.Controls.SelriniaGroupBox();
-            this.cboDensityDecimalLength = new Ixvilix.Construction.Windows.Controls.SelriniaComboBox();
-            this.numFlaskCapacity = new Ixvilix.Construction.Windows.Controls.SelriniaNumberBox();
-            this.numWaterTemp = new Ixvilix.Construction.Windows.Controls.SelriniaNumberBox();
-            this.selriniaLabel36 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel62 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel35 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtTesterName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel14 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtPlantName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel8 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel7 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtCompanyName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
+            this.sfcGroupBox3 = new Ixvilix.Construction.Windows.Controls.SfcGroupBox();
+            this.txtSievingMethod = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel56 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.cboSieveTestOutputStyle = new Ixvilix.Construction.Windows.Controls.SfcComboBox();
+            this.sfcLabel57 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcGroupBox5 = new Ixvilix.Construction.Windows.Controls.SfcGroupBox();
+            this.txtAggregateTypeName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel30 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.numSpinCount = new Ixvilix.Construction.Windows.Controls.SfcNumberBox();
+            this.numBallMass = new Ixvilix.Construction.Windows.Controls.SfcNumberBox();
+            this.numBallQuantity = new Ixvilix.Construction.Windows.Controls.SfcNumberBox();
+            this.txtGradingTypeName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel9 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel12 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel37 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel29 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcGroupBox4 = new Ixvilix.Construction.Windows.Controls.SfcGroupBox();
+            this.cboDensityDecimalLength = new Ixvilix.Construction.Windows.Controls.SfcComboBox();
+            this.numFlaskCapacity = new Ixvilix.Construction.Windows.Controls.SfcNumberBox();
+            this.numWaterTemp = new Ixvilix.Construction.Windows.Controls.SfcNumberBox();
+            this.sfcLabel36 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel62 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel35 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtTesterName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel14 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtPlantName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel8 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel7 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtCompanyName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
             this.tabPageCalculation = new System.Windows.Forms.TabPage();
-            this.numPI = new Ixvilix.Construction.Windows.Controls.SelriniaNumberBox();
-            this.selriniaLabel44 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
+            this.numPI = new Ixvilix.Construction.Windows.Controls.SfcNumberBox();
+            this.sfcLabel44 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
             this.tabPagePrint = new System.Windows.Forms.TabPage();
-            this.selriniaLabel13 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.cboPrintFontType = new Ixvilix.Construction.Windows.Controls.SelriniaComboBox();
-            this.selriniaLabel20 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel63 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.cboPrintDateFormatType = new Ixvilix.Construction.Windows.Controls.SelriniaComboBox();
-            this.selriniaLabel64 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel39 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel40 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel41 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel42 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel43 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel45 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel46 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel49 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel50 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtFrontFreeString8 = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.txtFrontFreeString7 = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.txtFrontFreeString6 = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.txtFrontFreeString5 = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.txtFrontFreeString4 = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.txtFrontFreeString3 = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.txtFrontFreeString2 = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel52 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtFrontFreeString1 = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel53 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel51 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtPrintCompanyName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
+            this.sfcLabel13 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.cboPrintFontType = new Ixvilix.Construction.Windows.Controls.SfcComboBox();
+            this.sfcLabel20 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel63 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.cboPrintDateFormatType = new Ixvilix.Construction.Windows.Controls.SfcComboBox();
+            this.sfcLabel64 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel39 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel40 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel41 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel42 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel43 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel45 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel46 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel49 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel50 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtFrontFreeString8 = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.txtFrontFreeString7 = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.txtFrontFreeString6 = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.txtFrontFreeString5 = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.txtFrontFreeString4 = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.txtFrontFreeString3 = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.txtFrontFreeString2 = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel52 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtFrontFreeString1 = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel53 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.sfcLabel51 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtPrintCompanyName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
             this.tabPageScreen = new System.Windows.Forms.TabPage();
-            this.gboHeaderItemName = new Ixvilix.Construction.Windows.Controls.SelriniaGroupBox();
-            this.txtFreeTextName2 = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel31 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtFreeTextName1 = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel32 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtSamplingSiteName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel11 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.txtSpecimenNoName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel10 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.chkStartupGroupShowMessage = new Ixvilix.Construction.Windows.Controls.SelriniaCheckBox();
-            this.chkStartupBaseDialog = new Ixvilix.Construction.Windows.Controls.SelriniaCheckBox();
+            this.gboHeaderItemName = new Ixvilix.Construction.Windows.Controls.SfcGroupBox();
+            this.txtFreeTextName2 = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel31 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtFreeTextName1 = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel32 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtSamplingSiteName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel11 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.txtSpecimenNoName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.sfcLabel10 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.chkStartupGroupShowMessage = new Ixvilix.Construction.Windows.Controls.SfcCheckBox();
+            this.chkStartupBaseDialog = new Ixvilix.Construction.Windows.Controls.SfcCheckBox();
             this.tabPageRevCalc = new System.Windows.Forms.TabPage();
-            this.chkDisableRevCalc = new Ixvilix.Construction.Windows.Controls.SelriniaCheckBox();
-            this.selriniaTabControl.SuspendLayout();
+            this.chkDisableRevCalc = new Ixvilix.Construction.Windows.Controls.SfcCheckBox();
+            this.sfcTabControl.SuspendLayout();
             this.tabPageDatabase.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtIoShareFolderPathOfClient)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtIoShareFolderPathOfServer)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboBaseConnectionString)).BeginInit();
-            this.selriniaGroupBox2.SuspendLayout();
+            this.sfcGroupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtDBName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSQLVersion)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDBVersion)).BeginInit();
-            this.selriniaGroupBox1.SuspendLayout();
+            this.sfcGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numCommandTimeout)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPhysicalLogFilePath)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPhysicalFilePath)).BeginInit();
@@ -177,16 +177,16 @@ namespace Ixvilix.Construction.MaterialDM
             ((System.ComponentModel.ISupportInitialize)(this.txtDatabaseOutputFolderPath)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtExcelOutputFolderPath)).BeginInit();
             this.tabPageDefaultValue.SuspendLayout();
-            this.selriniaGroupBox3.SuspendLayout();
+            this.sfcGroupBox3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtSievingMethod)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboSieveTestOutputStyle)).BeginInit();
-            this.selriniaGroupBox5.SuspendLayout();
+            this.sfcGroupBox5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtAggregateTypeName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numSpinCount)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numBallMass)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numBallQuantity)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGradingTypeName)).BeginInit();
-            this.selriniaGroupBox4.SuspendLayout();
+            this.sfcGroupBox4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cboDensityDecimalLength)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numFlaskCapacity)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numWaterTemp)).BeginInit();
@@ -236,39 +236,39 @@ namespace Ixvilix.Construction.MaterialDM
             this.btnCancel.Text = "キャンセル";
             this.btnCancel.UseVisualStyleBackColor = true;
             // 
-            // selriniaTabControl
+            // sfcTabControl
             // 
-            this.selriniaTabControl.Controls.Add(this.tabPageDatabase);
-            this.selriniaTabControl.Controls.Add(this.tabPageOleDb);
-            this.selriniaTabControl.Controls.Add(this.tabPageClientSettings);
-            this.selriniaTabControl.Controls.Add(this.tabPageDefaultValue);
-            this.selriniaTabControl.Controls.Add(this.tabPageCalculation);
-            this.selriniaTabControl.Controls.Add(this.tabPagePrint);
-            this.selriniaTabControl.Controls.Add(this.tabPageScreen);
-            this.selriniaTabControl.Controls.Add(this.tabPageRevCalc);
-            this.selriniaTabControl.Location = new System.Drawing.Point(8, 8);
-            this.selriniaTabControl.Name = "selriniaTabControl";
-            this.selriniaTabControl.SelectedIndex = 0;
-            this.selriniaTabControl.Size = new System.Drawing.Size(820, 564);
-            this.selriniaTabControl.TabIndex = 0;
+            this.sfcTabControl.Controls.Add(this.tabPageDatabase);
+            this.sfcTabControl.Controls.Add(this.tabPageOleDb);
+            this.sfcTabControl.Controls.Add(this.tabPageClientSettings);
+            this.sfcTabControl.Controls.Add(this.tabPageDefaultValue);
+            this.sfcTabControl.Controls.Add(this.tabPageCalculation);
+            this.sfcTabControl.Controls.Add(this.tabPagePrint);
+            this.sfcTabControl.Controls.Add(this.tabPageScreen);
+            this.sfcTabControl.Controls.Add(this.tabPageRevCalc);
+            this.sfcTabControl.Location = new System.Drawing.Point(8, 8);
+            this.sfcTabControl.Name = "sfcTabControl";
+            this.sfcTabControl.SelectedIndex = 0;
+            this.sfcTabControl.Size = new System.Drawing.Size(820, 564);
+            this.sfcTabControl.TabIndex = 0;
             // 
             // tabPageDatabase
             // 
             this.tabPageDatabase.Controls.Add(this.txtIoShareFolderPathOfClient);
             this.tabPageDatabase.Controls.Add(this.txtIoShareFolderPathOfServer);
-            this.tabPageDatabase.Controls.Add(this.selriniaLabel59);
-            this.tabPageDatabase.Controls.Add(this.selriniaLabel58);
-            this.tabPageDatabase.Controls.Add(this.selriniaLabel33);
+            this.tabPageDatabase.Controls.Add(this.sfcLabel59);
+            this.tabPageDatabase.Controls.Add(this.sfcLabel58);
+            this.tabPageDatabase.Controls.Add(this.sfcLabel33);
             this.tabPageDatabase.Controls.Add(this.cboBaseConnectionString);
-            this.tabPageDatabase.Controls.Add(this.selriniaGroupBox2);
-            this.tabPageDatabase.Controls.Add(this.selriniaGroupBox1);
-            this.tabPageDatabase.Controls.Add(this.selriniaLabel22);
+            this.tabPageDatabase.Controls.Add(this.sfcGroupBox2);
+            this.tabPageDatabase.Controls.Add(this.sfcGroupBox1);
+            this.tabPageDatabase.Controls.Add(this.sfcLabel22);
             this.tabPageDatabase.Controls.Add(this.txtInstanceName);
-            this.tabPageDatabase.Controls.Add(this.selriniaLabel21);
+            this.tabPageDatabase.Controls.Add(this.sfcLabel21);
             this.tabPageDatabase.Controls.Add(this.txtBaseRestoreSqlString);
-            this.tabPageDatabase.Controls.Add(this.selriniaLabel1);
+            this.tabPageDatabase.Controls.Add(this.sfcLabel1);
             this.tabPageDatabase.Controls.Add(this.txtBaseBackupSqlString);
-            this.tabPageDatabase.Controls.Add(this.selriniaLabel2);
+            this.tabPageDatabase.Controls.Add(this.sfcLabel2);
             this.tabPageDatabase.Location = new System.Drawing.Point(4, 24);
             this.tabPageDatabase.Name = "tabPageDatabase";
             this.tabPageDatabase.Size = new System.Drawing.Size(812, 536);
@@ -287,7 +287,7 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtIoShareFolderPathOfClient.Size = new System.Drawing.Size(632, 24);
             this.txtIoShareFolderPathOfClient.TabIndex = 12;
             this.txtIoShareFolderPathOfClient.Value = "MAX = X(1024)";
-            this.txtIoShareFolderPathOfClient.ValueModified += new System.EventHandler(this.selriniaControl_ValueModified);
+            this.txtIoShareFolderPathOfClient.ValueModified += new System.EventHandler(this.sfcControl_ValueModified);
             // 
             // txtIoShareFolderPathOfServer
             // 
@@ -300,35 +300,35 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtIoShareFolderPathOfServer.Size = new System.Drawing.Size(632, 24);
             this.txtIoShareFolderPathOfServer.TabIndex = 11;
             this.txtIoShareFolderPathOfServer.Value = "MAX = X(1024)";
-            this.txtIoShareFolderPathOfServer.ValueModified += new System.EventHandler(this.selriniaControl_ValueModified);
+            this.txtIoShareFolderPathOfServer.ValueModified += new System.EventHandler(this.sfcControl_ValueModified);
             // 
-            // selriniaLabel59
+            // sfcLabel59
             // 
-            this.selriniaLabel59.BackColor = System.Drawing.Color.Lavender;
-            this.selriniaLabel59.Location = new System.Drawing.Point(96, 152);
-            this.selriniaLabel59.Name = "selriniaLabel59";
-            this.selriniaLabel59.Size = new System.Drawing.Size(68, 24);
-            this.selriniaLabel59.TabIndex = 10;
-            this.selriniaLabel59.Value = "Client 側";
+            this.sfcLabel59.BackColor = System.Drawing.Color.Lavender;
+            this.sfcLabel59.Location = new System.Drawing.Point(96, 152);
+            this.sfcLabel59.Name = "sfcLabel59";
+            this.sfcLabel59.Size = new System.Drawing.Size(68, 24);
+            this.sfcLabel59.TabIndex = 10;
+            this.sfcLabel59.Value = "Client 側";
             // 
-            // selriniaLabel58
+            // sfcLabel58
             // 
-            this.selriniaLabel58.BackColor = System.Drawing.Color.Lavender;
-            this.selriniaLabel58.Location = new System.Drawing.Point(96, 128);
-            this.selriniaLabel58.Name = "selriniaLabel58";
-            this.selriniaLabel58.Size = new System.Drawing.Size(68, 24);
-            this.selriniaLabel58.TabIndex = 9;
-            this.selriniaLabel58.Value = "Server 側";
+            this.sfcLabel58.BackColor = System.Drawing.Color.Lavender;
+            this.sfcLabel58.Location = new System.Drawing.Point(96, 128);
+            this.sfcLabel58.Name = "sfcLabel58";
+            this.sfcLabel58.Size = new System.Drawing.Size(68, 24);
+            this.sfcLabel58.TabIndex = 9;
+            this.sfcLabel58.Value = "Server 側";
             // 
-            // selriniaLabel33
+            // sfcLabel33
             // 
-            this.selriniaLabel33.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel33.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel33.Location = new System.Drawing.Point(16, 128);
-            this.selriniaLabel33.Name = "selriniaLabel33";
-            this.selriniaLabel33.Size = new System.Drawing.Size(80, 48);
-            this.selriniaLabel33.TabIndex = 8;
-            this.selriniaLabel33.Value = "I-O 用共有フォルダパス";
+            this.sfcLabel33.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel33.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel33.Location = new System.Drawing.Point(16, 128);
+            this.sfcLabel33.Name = "sfcLabel33";
+            this.sfcLabel33.Size = new System.Drawing.Size(80, 48);
+            this.sfcLabel33.TabIndex = 8;
+            this.sfcLabel33.Value = "I-O 用共有フォルダパス";
             // 
             // cboBaseConnectionString
             // 
@@ -348,22 +348,22 @@ namespace Ixvilix.Construction.MaterialDM
             this.cboBaseConnectionString.TabIndex = 1;
             this.cboBaseConnectionString.Value = "MAX = X(1024)";
             // 
-            // selriniaGroupBox2
+            // sfcGroupBox2
             // 
-            this.selriniaGroupBox2.Controls.Add(this.txtDBName);
-            this.selriniaGroupBox2.Controls.Add(this.selriniaLabel61);
-            this.selriniaGroupBox2.Controls.Add(this.txtSQLVersion);
-            this.selriniaGroupBox2.Controls.Add(this.selriniaLabel4);
-            this.selriniaGroupBox2.Controls.Add(this.txtDBVersion);
-            this.selriniaGroupBox2.Controls.Add(this.selriniaLabel5);
-            this.selriniaGroupBox2.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaGroupBox2.ForeColor = System.Drawing.Color.Green;
-            this.selriniaGroupBox2.Location = new System.Drawing.Point(8, 420);
-            this.selriniaGroupBox2.Name = "selriniaGroupBox2";
-            this.selriniaGroupBox2.Size = new System.Drawing.Size(796, 108);
-            this.selriniaGroupBox2.TabIndex = 14;
-            this.selriniaGroupBox2.TabStop = false;
-            this.selriniaGroupBox2.Text = "バージョン情報";
+            this.sfcGroupBox2.Controls.Add(this.txtDBName);
+            this.sfcGroupBox2.Controls.Add(this.sfcLabel61);
+            this.sfcGroupBox2.Controls.Add(this.txtSQLVersion);
+            this.sfcGroupBox2.Controls.Add(this.sfcLabel4);
+            this.sfcGroupBox2.Controls.Add(this.txtDBVersion);
+            this.sfcGroupBox2.Controls.Add(this.sfcLabel5);
+            this.sfcGroupBox2.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcGroupBox2.ForeColor = System.Drawing.Color.Green;
+            this.sfcGroupBox2.Location = new System.Drawing.Point(8, 420);
+            this.sfcGroupBox2.Name = "sfcGroupBox2";
+            this.sfcGroupBox2.Size = new System.Drawing.Size(796, 108);
+            this.sfcGroupBox2.TabIndex = 14;
+            this.sfcGroupBox2.TabStop = false;
+            this.sfcGroupBox2.Text = "バージョン情報";
             // 
             // txtDBName
             // 
@@ -379,16 +379,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtDBName.TabStop = false;
             this.txtDBName.Value = "X～";
             // 
-            // selriniaLabel61
+            // sfcLabel61
             // 
-            this.selriniaLabel61.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel61.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel61.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel61.Location = new System.Drawing.Point(8, 20);
-            this.selriniaLabel61.Name = "selriniaLabel61";
-            this.selriniaLabel61.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel61.TabIndex = 0;
-            this.selriniaLabel61.Value = "データベース名";
+            this.sfcLabel61.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel61.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel61.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel61.Location = new System.Drawing.Point(8, 20);
+            this.sfcLabel61.Name = "sfcLabel61";
+            this.sfcLabel61.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel61.TabIndex = 0;
+            this.sfcLabel61.Value = "データベース名";
             // 
             // txtSQLVersion
             // 
@@ -404,16 +404,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtSQLVersion.TabStop = false;
             this.txtSQLVersion.Value = "X～";
             // 
-            // selriniaLabel4
+            // sfcLabel4
             // 
-            this.selriniaLabel4.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel4.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel4.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel4.Location = new System.Drawing.Point(8, 48);
-            this.selriniaLabel4.Name = "selriniaLabel4";
-            this.selriniaLabel4.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel4.TabIndex = 2;
-            this.selriniaLabel4.Value = "データベース バージョン";
+            this.sfcLabel4.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel4.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel4.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel4.Location = new System.Drawing.Point(8, 48);
+            this.sfcLabel4.Name = "sfcLabel4";
+            this.sfcLabel4.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel4.TabIndex = 2;
+            this.sfcLabel4.Value = "データベース バージョン";
             // 
             // txtDBVersion
             // 
@@ -429,39 +429,39 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtDBVersion.TabStop = false;
             this.txtDBVersion.Value = "X～";
             // 
-            // selriniaLabel5
+            // sfcLabel5
             // 
-            this.selriniaLabel5.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel5.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel5.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel5.Location = new System.Drawing.Point(8, 76);
-            this.selriniaLabel5.Name = "selriniaLabel5";
-            this.selriniaLabel5.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel5.TabIndex = 4;
-            this.selriniaLabel5.Value = "SQL Server バージョン";
+            this.sfcLabel5.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel5.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel5.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel5.Location = new System.Drawing.Point(8, 76);
+            this.sfcLabel5.Name = "sfcLabel5";
+            this.sfcLabel5.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel5.TabIndex = 4;
+            this.sfcLabel5.Value = "SQL Server バージョン";
             // 
-            // selriniaGroupBox1
+            // sfcGroupBox1
             // 
-            this.selriniaGroupBox1.Controls.Add(this.numCommandTimeout);
-            this.selriniaGroupBox1.Controls.Add(this.selriniaLabel65);
-            this.selriniaGroupBox1.Controls.Add(this.txtPhysicalLogFilePath);
-            this.selriniaGroupBox1.Controls.Add(this.selriniaLabel15);
-            this.selriniaGroupBox1.Controls.Add(this.txtPhysicalFilePath);
-            this.selriniaGroupBox1.Controls.Add(this.selriniaLabel27);
-            this.selriniaGroupBox1.Controls.Add(this.txtLogicalLogFileName);
-            this.selriniaGroupBox1.Controls.Add(this.selriniaLabel28);
-            this.selriniaGroupBox1.Controls.Add(this.txtLogicalFileName);
-            this.selriniaGroupBox1.Controls.Add(this.selriniaLabel23);
-            this.selriniaGroupBox1.Controls.Add(this.txtDatabaseName);
-            this.selriniaGroupBox1.Controls.Add(this.selriniaLabel16);
-            this.selriniaGroupBox1.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaGroupBox1.ForeColor = System.Drawing.Color.Green;
-            this.selriniaGroupBox1.Location = new System.Drawing.Point(8, 188);
-            this.selriniaGroupBox1.Name = "selriniaGroupBox1";
-            this.selriniaGroupBox1.Size = new System.Drawing.Size(796, 220);
-            this.selriniaGroupBox1.TabIndex = 13;
-            this.selriniaGroupBox1.TabStop = false;
-            this.selriniaGroupBox1.Text = "データベース情報";
+            this.sfcGroupBox1.Controls.Add(this.numCommandTimeout);
+            this.sfcGroupBox1.Controls.Add(this.sfcLabel65);
+            this.sfcGroupBox1.Controls.Add(this.txtPhysicalLogFilePath);
+            this.sfcGroupBox1.Controls.Add(this.sfcLabel15);
+            this.sfcGroupBox1.Controls.Add(this.txtPhysicalFilePath);
+            this.sfcGroupBox1.Controls.Add(this.sfcLabel27);
+            this.sfcGroupBox1.Controls.Add(this.txtLogicalLogFileName);
+            this.sfcGroupBox1.Controls.Add(this.sfcLabel28);
+            this.sfcGroupBox1.Controls.Add(this.txtLogicalFileName);
+            this.sfcGroupBox1.Controls.Add(this.sfcLabel23);
+            this.sfcGroupBox1.Controls.Add(this.txtDatabaseName);
+            this.sfcGroupBox1.Controls.Add(this.sfcLabel16);
+            this.sfcGroupBox1.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcGroupBox1.ForeColor = System.Drawing.Color.Green;
+            this.sfcGroupBox1.Location = new System.Drawing.Point(8, 188);
+            this.sfcGroupBox1.Name = "sfcGroupBox1";
+            this.sfcGroupBox1.Size = new System.Drawing.Size(796, 220);
+            this.sfcGroupBox1.TabIndex = 13;
+            this.sfcGroupBox1.TabStop = false;
+            this.sfcGroupBox1.Text = "データベース情報";
             // 
             // numCommandTimeout
             // 
@@ -482,16 +482,16 @@ namespace Ixvilix.Construction.MaterialDM
             0,
             0});
             // 
-            // selriniaLabel65
+            // sfcLabel65
             // 
-            this.selriniaLabel65.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel65.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel65.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel65.Location = new System.Drawing.Point(8, 160);
-            this.selriniaLabel65.Name = "selriniaLabel65";
-            this.selriniaLabel65.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel65.TabIndex = 10;
-            this.selriniaLabel65.Value = "コマンドタイムアウト（秒）";
+            this.sfcLabel65.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel65.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel65.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel65.Location = new System.Drawing.Point(8, 160);
+            this.sfcLabel65.Name = "sfcLabel65";
+            this.sfcLabel65.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel65.TabIndex = 10;
+            this.sfcLabel65.Value = "コマンドタイムアウト（秒）";
             // 
             // txtPhysicalLogFilePath
             // 
@@ -505,16 +505,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtPhysicalLogFilePath.TabIndex = 9;
             this.txtPhysicalLogFilePath.Value = "MAX = X(1024)";
             // 
-            // selriniaLabel15
+            // sfcLabel15
             // 
-            this.selriniaLabel15.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel15.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel15.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel15.Location = new System.Drawing.Point(8, 20);
-            this.selriniaLabel15.Name = "selriniaLabel15";
-            this.selriniaLabel15.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel15.TabIndex = 0;
-            this.selriniaLabel15.Value = "データベース名";
+            this.sfcLabel15.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel15.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel15.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel15.Location = new System.Drawing.Point(8, 20);
+            this.sfcLabel15.Name = "sfcLabel15";
+            this.sfcLabel15.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel15.TabIndex = 0;
+            this.sfcLabel15.Value = "データベース名";
             // 
             // txtPhysicalFilePath
             // 
@@ -528,16 +528,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtPhysicalFilePath.TabIndex = 7;
             this.txtPhysicalFilePath.Value = "MAX = X(1024)";
             // 
-            // selriniaLabel27
+            // sfcLabel27
             // 
-            this.selriniaLabel27.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel27.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel27.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel27.Location = new System.Drawing.Point(8, 104);
-            this.selriniaLabel27.Name = "selriniaLabel27";
-            this.selriniaLabel27.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel27.TabIndex = 6;
-            this.selriniaLabel27.Value = "物理ファイルパス";
+            this.sfcLabel27.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel27.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel27.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel27.Location = new System.Drawing.Point(8, 104);
+            this.sfcLabel27.Name = "sfcLabel27";
+            this.sfcLabel27.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel27.TabIndex = 6;
+            this.sfcLabel27.Value = "物理ファイルパス";
             // 
             // txtLogicalLogFileName
             // 
@@ -551,16 +551,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtLogicalLogFileName.TabIndex = 5;
             this.txtLogicalLogFileName.Value = "MAX = X(1024)";
             // 
-            // selriniaLabel28
+            // sfcLabel28
             // 
-            this.selriniaLabel28.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel28.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel28.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel28.Location = new System.Drawing.Point(8, 132);
-            this.selriniaLabel28.Name = "selriniaLabel28";
-            this.selriniaLabel28.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel28.TabIndex = 8;
-            this.selriniaLabel28.Value = "物理ファイルパス（ログ）";
+            this.sfcLabel28.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel28.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel28.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel28.Location = new System.Drawing.Point(8, 132);
+            this.sfcLabel28.Name = "sfcLabel28";
+            this.sfcLabel28.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel28.TabIndex = 8;
+            this.sfcLabel28.Value = "物理ファイルパス（ログ）";
             // 
             // txtLogicalFileName
             // 
@@ -574,16 +574,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtLogicalFileName.TabIndex = 3;
             this.txtLogicalFileName.Value = "MAX = X(1024)";
             // 
-            // selriniaLabel23
+            // sfcLabel23
             // 
-            this.selriniaLabel23.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel23.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel23.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel23.Location = new System.Drawing.Point(8, 76);
-            this.selriniaLabel23.Name = "selriniaLabel23";
-            this.selriniaLabel23.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel23.TabIndex = 4;
-            this.selriniaLabel23.Value = "論理名（ログ）";
+            this.sfcLabel23.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel23.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel23.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel23.Location = new System.Drawing.Point(8, 76);
+            this.sfcLabel23.Name = "sfcLabel23";
+            this.sfcLabel23.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel23.TabIndex = 4;
+            this.sfcLabel23.Value = "論理名（ログ）";
             // 
             // txtDatabaseName
             // 
@@ -597,26 +597,26 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtDatabaseName.TabIndex = 1;
             this.txtDatabaseName.Value = "MAX = X(1024)";
             // 
-            // selriniaLabel16
+            // sfcLabel16
             // 
-            this.selriniaLabel16.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel16.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel16.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel16.Location = new System.Drawing.Point(8, 48);
-            this.selriniaLabel16.Name = "selriniaLabel16";
-            this.selriniaLabel16.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel16.TabIndex = 2;
-            this.selriniaLabel16.Value = "論理名";
+            this.sfcLabel16.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel16.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel16.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel16.Location = new System.Drawing.Point(8, 48);
+            this.sfcLabel16.Name = "sfcLabel16";
+            this.sfcLabel16.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel16.TabIndex = 2;
+            this.sfcLabel16.Value = "論理名";
             // 
-            // selriniaLabel22
+            // sfcLabel22
             // 
-            this.selriniaLabel22.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel22.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel22.Location = new System.Drawing.Point(16, 100);
-            this.selriniaLabel22.Name = "selriniaLabel22";
-            this.selriniaLabel22.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel22.TabIndex = 6;
-            this.selriniaLabel22.Value = "インスタンス名";
+            this.sfcLabel22.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel22.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel22.Location = new System.Drawing.Point(16, 100);
+            this.sfcLabel22.Name = "sfcLabel22";
+            this.sfcLabel22.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel22.TabIndex = 6;
+            this.sfcLabel22.Value = "インスタンス名";
             // 
             // txtInstanceName
             // 
@@ -629,17 +629,17 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtInstanceName.Size = new System.Drawing.Size(632, 24);
             this.txtInstanceName.TabIndex = 7;
             this.txtInstanceName.Value = "MAX = X(1024)";
-            this.txtInstanceName.ValueModified += new System.EventHandler(this.selriniaControl_ValueModified);
+            this.txtInstanceName.ValueModified += new System.EventHandler(this.sfcControl_ValueModified);
             // 
-            // selriniaLabel21
+            // sfcLabel21
             // 
-            this.selriniaLabel21.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel21.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel21.Location = new System.Drawing.Point(16, 72);
-            this.selriniaLabel21.Name = "selriniaLabel21";
-            this.selriniaLabel21.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel21.TabIndex = 4;
-            this.selriniaLabel21.Value = "リストア SQL 文字列";
+            this.sfcLabel21.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel21.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel21.Location = new System.Drawing.Point(16, 72);
+            this.sfcLabel21.Name = "sfcLabel21";
+            this.sfcLabel21.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel21.TabIndex = 4;
+            this.sfcLabel21.Value = "リストア SQL 文字列";
             // 
             // txtBaseRestoreSqlString
             // 
@@ -653,15 +653,15 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtBaseRestoreSqlString.TabIndex = 5;
             this.txtBaseRestoreSqlString.Value = "MAX = X(1024)";
             // 
-            // selriniaLabel1
+            // sfcLabel1
             // 
-            this.selriniaLabel1.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel1.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel1.Location = new System.Drawing.Point(16, 44);
-            this.selriniaLabel1.Name = "selriniaLabel1";
-            this.selriniaLabel1.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel1.TabIndex = 2;
-            this.selriniaLabel1.Value = "バックアップ SQL 文字列";
+            this.sfcLabel1.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel1.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel1.Location = new System.Drawing.Point(16, 44);
+            this.sfcLabel1.Name = "sfcLabel1";
+            this.sfcLabel1.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel1.TabIndex = 2;
+            this.sfcLabel1.Value = "バックアップ SQL 文字列";
             // 
             // txtBaseBackupSqlString
             // 
@@ -675,22 +675,22 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtBaseBackupSqlString.TabIndex = 3;
             this.txtBaseBackupSqlString.Value = "MAX = X(1024)";
             // 
-            // selriniaLabel2
+            // sfcLabel2
             // 
-            this.selriniaLabel2.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel2.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel2.Location = new System.Drawing.Point(16, 16);
-            this.selriniaLabel2.Name = "selriniaLabel2";
-            this.selriniaLabel2.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel2.TabIndex = 0;
-            this.selriniaLabel2.Value = "データベース接続文字列";
+            this.sfcLabel2.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel2.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel2.Location = new System.Drawing.Point(16, 16);
+            this.sfcLabel2.Name = "sfcLabel2";
+            this.sfcLabel2.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel2.TabIndex = 0;
+            this.sfcLabel2.Value = "データベース接続文字列";
             // 
             // tabPageOleDb
             // 
             this.tabPageOleDb.Controls.Add(this.cboProviderName);
-            this.tabPageOleDb.Controls.Add(this.selriniaLabel47);
+            this.tabPageOleDb.Controls.Add(this.sfcLabel47);
             this.tabPageOleDb.Controls.Add(this.txtOleDbBaseConnectionString);
-            this.tabPageOleDb.Controls.Add(this.selriniaLabel48);
+            this.tabPageOleDb.Controls.Add(this.sfcLabel48);
             this.tabPageOleDb.Location = new System.Drawing.Point(4, 24);
             this.tabPageOleDb.Name = "tabPageOleDb";
             this.tabPageOleDb.Size = new System.Drawing.Size(812, 536);
@@ -716,15 +716,15 @@ namespace Ixvilix.Construction.MaterialDM
             this.cboProviderName.TabIndex = 3;
             this.cboProviderName.Value = "MAX = X(1024)";
             // 
-            // selriniaLabel47
+            // sfcLabel47
             // 
-            this.selriniaLabel47.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel47.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel47.Location = new System.Drawing.Point(16, 44);
-            this.selriniaLabel47.Name = "selriniaLabel47";
-            this.selriniaLabel47.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel47.TabIndex = 2;
-            this.selriniaLabel47.Value = "プロバイダ名";
+            this.sfcLabel47.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel47.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel47.Location = new System.Drawing.Point(16, 44);
+            this.sfcLabel47.Name = "sfcLabel47";
+            this.sfcLabel47.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel47.TabIndex = 2;
+            this.sfcLabel47.Value = "プロバイダ名";
             // 
             // txtOleDbBaseConnectionString
             // 
@@ -738,33 +738,33 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtOleDbBaseConnectionString.TabIndex = 1;
             this.txtOleDbBaseConnectionString.Value = "MAX = X(1024)";
             // 
-            // selriniaLabel48
+            // sfcLabel48
             // 
-            this.selriniaLabel48.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel48.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel48.Location = new System.Drawing.Point(16, 16);
-            this.selriniaLabel48.Name = "selriniaLabel48";
-            this.selriniaLabel48.Size = new System.Drawing.Size(148, 24);
-            this.selriniaLabel48.TabIndex = 0;
-            this.selriniaLabel48.Value = "データベース接続文字列";
+            this.sfcLabel48.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel48.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel48.Location = new System.Drawing.Point(16, 16);
+            this.sfcLabel48.Name = "sfcLabel48";
+            this.sfcLabel48.Size = new System.Drawing.Size(148, 24);
+            this.sfcLabel48.TabIndex = 0;
+            this.sfcLabel48.Value = "データベース接続文字列";
             // 
             // tabPageClientSettings
             // 
-            this.tabPageClientSettings.Controls.Add(this.selriniaLabel26);
-            this.tabPageClientSettings.Controls.Add(this.selriniaLabel24);
+            this.tabPageClientSettings.Controls.Add(this.sfcLabel26);
+            this.tabPageClientSettings.Controls.Add(this.sfcLabel24);
             this.tabPageClientSettings.Controls.Add(this.btnDatabaseBackupFolderPath);
             this.tabPageClientSettings.Controls.Add(this.txtDatabaseBackupFolderPath);
-            this.tabPageClientSettings.Controls.Add(this.selriniaLabel3);
+            this.tabPageClientSettings.Controls.Add(this.sfcLabel3);
             this.tabPageClientSettings.Controls.Add(this.cboDatabaseBackupMode);
-            this.tabPageClientSettings.Controls.Add(this.selriniaLabel25);
-            this.tabPageClientSettings.Controls.Add(this.selriniaLabel19);
-            this.tabPageClientSettings.Controls.Add(this.selriniaLabel18);
+            this.tabPageClientSettings.Controls.Add(this.sfcLabel25);
+            this.tabPageClientSettings.Controls.Add(this.sfcLabel19);
+            this.tabPageClientSettings.Controls.Add(this.sfcLabel18);
             this.tabPageClientSettings.Controls.Add(this.btnDatabaseOutputFolderPath);
             this.tabPageClientSettings.Controls.Add(this.txtDatabaseOutputFolderPath);
-            this.tabPageClientSettings.Controls.Add(this.selriniaLabel17);
+            this.tabPageClientSettings.Controls.Add(this.sfcLabel17);
             this.tabPageClientSettings.Controls.Add(this.btnExcelOutputFolderPath);
             this.tabPageClientSettings.Controls.Add(this.txtExcelOutputFolderPath);
-            this.tabPageClientSettings.Controls.Add(this.selriniaLabel6);
+            this.tabPageClientSettings.Controls.Add(this.sfcLabel6);
             this.tabPageClientSettings.Location = new System.Drawing.Point(4, 24);
             this.tabPageClientSettings.Name = "tabPageClientSettings";
             this.tabPageClientSettings.Size = new System.Drawing.Size(812, 536);
@@ -772,27 +772,27 @@ namespace Ixvilix.Construction.MaterialDM
             this.tabPageClientSettings.Text = "クライアント設定";
             this.tabPageClientSettings.UseVisualStyleBackColor = true;
             // 
-            // selriniaLabel26
+            // sfcLabel26
             // 
-            this.selriniaLabel26.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.selriniaLabel26.ForeColor = System.Drawing.Color.Red;
-            this.selriniaLabel26.Location = new System.Drawing.Point(32, 44);
-            this.selriniaLabel26.Name = "selriniaLabel26";
-            this.selriniaLabel26.Size = new System.Drawing.Size(416, 20);
-            this.selriniaLabel26.TabIndex = 2;
-            this.selriniaLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.selriniaLabel26.Value = "※システム終了時のデータベースのバックアップ方法を指定します";
+            this.sfcLabel26.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.sfcLabel26.ForeColor = System.Drawing.Color.Red;
+            this.sfcLabel26.Location = new System.Drawing.Point(32, 44);
+            this.sfcLabel26.Name = "sfcLabel26";
+            this.sfcLabel26.Size = new System.Drawing.Size(416, 20);
+            this.sfcLabel26.TabIndex = 2;
+            this.sfcLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.sfcLabel26.Value = "※システム終了時のデータベースのバックアップ方法を指定します";
             // 
-            // selriniaLabel24
+            // sfcLabel24
             // 
-            this.selriniaLabel24.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.selriniaLabel24.ForeColor = System.Drawing.Color.Red;
-            this.selriniaLabel24.Location = new System.Drawing.Point(32, 140);
-            this.selriniaLabel24.Name = "selriniaLabel24";
-            this.selriniaLabel24.Size = new System.Drawing.Size(416, 20);
-            this.selriniaLabel24.TabIndex = 6;
-            this.selriniaLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.selriniaLabel24.Value = "※データベースのバックアップファイルを保存するフォルダを指定します";
+            this.sfcLabel24.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.sfcLabel24.ForeColor = System.Drawing.Color.Red;
+            this.sfcLabel24.Location = new System.Drawing.Point(32, 140);
+            this.sfcLabel24.Name = "sfcLabel24";
+            this.sfcLabel24.Size = new System.Drawing.Size(416, 20);
+            this.sfcLabel24.TabIndex = 6;
+            this.sfcLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.sfcLabel24.Value = "※データベースのバックアップファイルを保存するフォルダを指定します";
             // 
             // btnDatabaseBackupFolderPath
             // 
@@ -818,15 +818,15 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtDatabaseBackupFolderPath.TabStop = false;
             this.txtDatabaseBackupFolderPath.Value = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX-110";
             // 
-            // selriniaLabel3
+            // sfcLabel3
             // 
-            this.selriniaLabel3.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel3.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel3.Location = new System.Drawing.Point(16, 16);
-            this.selriniaLabel3.Name = "selriniaLabel3";
-            this.selriniaLabel3.Size = new System.Drawing.Size(212, 24);
-            this.selriniaLabel3.TabIndex = 0;
-            this.selriniaLabel3.Value = "終了時のバックアップモード";
+            this.sfcLabel3.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel3.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel3.Location = new System.Drawing.Point(16, 16);
+            this.sfcLabel3.Name = "sfcLabel3";
+            this.sfcLabel3.Size = new System.Drawing.Size(212, 24);
+            this.sfcLabel3.TabIndex = 0;
+            this.sfcLabel3.Value = "終了時のバックアップモード";
             // 
             // cboDatabaseBackupMode
             // 
@@ -846,37 +846,37 @@ namespace Ixvilix.Construction.MaterialDM
             this.cboDatabaseBackupMode.TabIndex = 1;
             this.cboDatabaseBackupMode.Value = "0";
             // 
-            // selriniaLabel25
+            // sfcLabel25
             // 
-            this.selriniaLabel25.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel25.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel25.Location = new System.Drawing.Point(16, 88);
-            this.selriniaLabel25.Name = "selriniaLabel25";
-            this.selriniaLabel25.Size = new System.Drawing.Size(212, 24);
-            this.selriniaLabel25.TabIndex = 3;
-            this.selriniaLabel25.Value = "データベースバックアップフォルダのパス";
+            this.sfcLabel25.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel25.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel25.Location = new System.Drawing.Point(16, 88);
+            this.sfcLabel25.Name = "sfcLabel25";
+            this.sfcLabel25.Size = new System.Drawing.Size(212, 24);
+            this.sfcLabel25.TabIndex = 3;
+            this.sfcLabel25.Value = "データベースバックアップフォルダのパス";
             // 
-            // selriniaLabel19
+            // sfcLabel19
             // 
-            this.selriniaLabel19.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.selriniaLabel19.ForeColor = System.Drawing.Color.Red;
-            this.selriniaLabel19.Location = new System.Drawing.Point(32, 332);
-            this.selriniaLabel19.Name = "selriniaLabel19";
-            this.selriniaLabel19.Size = new System.Drawing.Size(416, 20);
-            this.selriniaLabel19.TabIndex = 14;
-            this.selriniaLabel19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.selriniaLabel19.Value = "※各種帳票の Excel ファイルを出力するフォルダを指定します";
+            this.sfcLabel19.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.sfcLabel19.ForeColor = System.Drawing.Color.Red;
+            this.sfcLabel19.Location = new System.Drawing.Point(32, 332);
+            this.sfcLabel19.Name = "sfcLabel19";
+            this.sfcLabel19.Size = new System.Drawing.Size(416, 20);
+            this.sfcLabel19.TabIndex = 14;
+            this.sfcLabel19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.sfcLabel19.Value = "※各種帳票の Excel ファイルを出力するフォルダを指定します";
             // 
-            // selriniaLabel18
+            // sfcLabel18
             // 
-            this.selriniaLabel18.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.selriniaLabel18.ForeColor = System.Drawing.Color.Red;
-            this.selriniaLabel18.Location = new System.Drawing.Point(32, 236);
-            this.selriniaLabel18.Name = "selriniaLabel18";
-            this.selriniaLabel18.Size = new System.Drawing.Size(416, 20);
-            this.selriniaLabel18.TabIndex = 10;
-            this.selriniaLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.selriniaLabel18.Value = "※データのエクスポートでデータファイルを出力するフォルダを指定します";
+            this.sfcLabel18.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.sfcLabel18.ForeColor = System.Drawing.Color.Red;
+            this.sfcLabel18.Location = new System.Drawing.Point(32, 236);
+            this.sfcLabel18.Name = "sfcLabel18";
+            this.sfcLabel18.Size = new System.Drawing.Size(416, 20);
+            this.sfcLabel18.TabIndex = 10;
+            this.sfcLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.sfcLabel18.Value = "※データのエクスポートでデータファイルを出力するフォルダを指定します";
             // 
             // btnDatabaseOutputFolderPath
             // 
@@ -902,15 +902,15 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtDatabaseOutputFolderPath.TabStop = false;
             this.txtDatabaseOutputFolderPath.Value = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX-110";
             // 
-            // selriniaLabel17
+            // sfcLabel17
             // 
-            this.selriniaLabel17.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel17.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel17.Location = new System.Drawing.Point(16, 184);
-            this.selriniaLabel17.Name = "selriniaLabel17";
-            this.selriniaLabel17.Size = new System.Drawing.Size(212, 24);
-            this.selriniaLabel17.TabIndex = 7;
-            this.selriniaLabel17.Value = "データファイル出力フォルダのパス";
+            this.sfcLabel17.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel17.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel17.Location = new System.Drawing.Point(16, 184);
+            this.sfcLabel17.Name = "sfcLabel17";
+            this.sfcLabel17.Size = new System.Drawing.Size(212, 24);
+            this.sfcLabel17.TabIndex = 7;
+            this.sfcLabel17.Value = "データファイル出力フォルダのパス";
             // 
             // btnExcelOutputFolderPath
             // 
@@ -936,26 +936,26 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtExcelOutputFolderPath.TabStop = false;
             this.txtExcelOutputFolderPath.Value = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX-110";
             // 
-            // selriniaLabel6
+            // sfcLabel6
             // 
-            this.selriniaLabel6.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel6.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel6.Location = new System.Drawing.Point(16, 280);
-            this.selriniaLabel6.Name = "selriniaLabel6";
-            this.selriniaLabel6.Size = new System.Drawing.Size(212, 24);
-            this.selriniaLabel6.TabIndex = 11;
-            this.selriniaLabel6.Value = "Excel ファイル出力フォルダのパス";
+            this.sfcLabel6.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel6.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel6.Location = new System.Drawing.Point(16, 280);
+            this.sfcLabel6.Name = "sfcLabel6";
+            this.sfcLabel6.Size = new System.Drawing.Size(212, 24);
+            this.sfcLabel6.TabIndex = 11;
+            this.sfcLabel6.Value = "Excel ファイル出力フォルダのパス";
             // 
             // tabPageDefaultValue
             // 
-            this.tabPageDefaultValue.Controls.Add(this.selriniaGroupBox3);
-            this.tabPageDefaultValue.Controls.Add(this.selriniaGroupBox5);
-            this.tabPageDefaultValue.Controls.Add(this.selriniaGroupBox4);
+            this.tabPageDefaultValue.Controls.Add(this.sfcGroupBox3);
+            this.tabPageDefaultValue.Controls.Add(this.sfcGroupBox5);
+            this.tabPageDefaultValue.Controls.Add(this.sfcGroupBox4);
             this.tabPageDefaultValue.Controls.Add(this.txtTesterName);
-            this.tabPageDefaultValue.Controls.Add(this.selriniaLabel14);
+            this.tabPageDefaultValue.Controls.Add(this.sfcLabel14);
             this.tabPageDefaultValue.Controls.Add(this.txtPlantName);
-            this.tabPageDefaultValue.Controls.Add(this.selriniaLabel8);
-            this.tabPageDefaultValue.Controls.Add(this.selriniaLabel7);
+            this.tabPageDefaultValue.Controls.Add(this.sfcLabel8);
+            this.tabPageDefaultValue.Controls.Add(this.sfcLabel7);
             this.tabPageDefaultValue.Controls.Add(this.txtCompanyName);
             this.tabPageDefaultValue.Location = new System.Drawing.Point(4, 24);
             this.tabPageDefaultValue.Name = "tabPageDefaultValue";
@@ -964,20 +964,20 @@ namespace Ixvilix.Construction.MaterialDM
             this.tabPageDefaultValue.Text = "既定値";
             this.tabPageDefaultValue.UseVisualStyleBackColor = true;
             // 
-            // selriniaGroupBox3
+            // sfcGroupBox3
             // 
-            this.selriniaGroupBox3.Controls.Add(this.txtSievingMethod);
-            this.selriniaGroupBox3.Controls.Add(this.selriniaLabel56);
-            this.selriniaGroupBox3.Controls.Add(this.cboSieveTestOutputStyle);
-            this.selriniaGroupBox3.Controls.Add(this.selriniaLabel57);
-            this.selriniaGroupBox3.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaGroupBox3.ForeColor = System.Drawing.Color.Green;
-            this.selriniaGroupBox3.Location = new System.Drawing.Point(16, 172);
-            this.selriniaGroupBox3.Name = "selriniaGroupBox3";
-            this.selriniaGroupBox3.Size = new System.Drawing.Size(356, 80);
-            this.selriniaGroupBox3.TabIndex = 6;
-            this.selriniaGroupBox3.TabStop = false;
-            this.selriniaGroupBox3.Text = "ふるい分け試験";
+            this.sfcGroupBox3.Controls.Add(this.txtSievingMethod);
+            this.sfcGroupBox3.Controls.Add(this.sfcLabel56);
+            this.sfcGroupBox3.Controls.Add(this.cboSieveTestOutputStyle);
+            this.sfcGroupBox3.Controls.Add(this.sfcLabel57);
+            this.sfcGroupBox3.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcGroupBox3.ForeColor = System.Drawing.Color.Green;
+            this.sfcGroupBox3.Location = new System.Drawing.Point(16, 172);
+            this.sfcGroupBox3.Name = "sfcGroupBox3";
+            this.sfcGroupBox3.Size = new System.Drawing.Size(356, 80);
+            this.sfcGroupBox3.TabIndex = 6;
+            this.sfcGroupBox3.TabStop = false;
+            this.sfcGroupBox3.Text = "ふるい分け試験";
             // 
             // txtSievingMethod
             // 
@@ -992,16 +992,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtSievingMethod.TabIndex = 3;
             this.txtSievingMethod.Value = "ＮＮＮＮＮ";
             // 
-            // selriniaLabel56
+            // sfcLabel56
             // 
-            this.selriniaLabel56.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel56.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel56.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel56.Location = new System.Drawing.Point(8, 20);
-            this.selriniaLabel56.Name = "selriniaLabel56";
-            this.selriniaLabel56.Size = new System.Drawing.Size(120, 24);
-            this.selriniaLabel56.TabIndex = 0;
-            this.selriniaLabel56.Value = "出力様式";
+            this.sfcLabel56.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel56.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel56.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel56.Location = new System.Drawing.Point(8, 20);
+            this.sfcLabel56.Name = "sfcLabel56";
+            this.sfcLabel56.Size = new System.Drawing.Size(120, 24);
+            this.sfcLabel56.TabIndex = 0;
+            this.sfcLabel56.Value = "出力様式";
             // 
             // cboSieveTestOutputStyle
             // 
@@ -1021,37 +1021,37 @@ namespace Ixvilix.Construction.MaterialDM
             this.cboSieveTestOutputStyle.Spin = new GrapeCity.Win.Input.Spin(0, 1, false, true, GrapeCity.Win.Input.ButtonPosition.Right, false, GrapeCity.Win.Input.Visibility.Auto, System.Windows.Forms.FlatStyle.System);
             this.cboSieveTestOutputStyle.TabIndex = 1;
             // 
-            // selriniaLabel57
+            // sfcLabel57
             // 
-            this.selriniaLabel57.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel57.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel57.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel57.Location = new System.Drawing.Point(8, 48);
-            this.selriniaLabel57.Name = "selriniaLabel57";
-            this.selriniaLabel57.Size = new System.Drawing.Size(120, 24);
-            this.selriniaLabel57.TabIndex = 2;
-            this.selriniaLabel57.Value = "ふるい分け方法";
+            this.sfcLabel57.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel57.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel57.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel57.Location = new System.Drawing.Point(8, 48);
+            this.sfcLabel57.Name = "sfcLabel57";
+            this.sfcLabel57.Size = new System.Drawing.Size(120, 24);
+            this.sfcLabel57.TabIndex = 2;
+            this.sfcLabel57.Value = "ふるい分け方法";
             // 
-            // selriniaGroupBox5
+            // sfcGroupBox5
             // 
-            this.selriniaGroupBox5.Controls.Add(this.txtAggregateTypeName);
-            this.selriniaGroupBox5.Controls.Add(this.selriniaLabel30);
-            this.selriniaGroupBox5.Controls.Add(this.numSpinCount);
-            this.selriniaGroupBox5.Controls.Add(this.numBallMass);
-            this.selriniaGroupBox5.Controls.Add(this.numBallQuantity);
-            this.selriniaGroupBox5.Controls.Add(this.txtGradingTypeName);
-            this.selriniaGroupBox5.Controls.Add(this.selriniaLabel9);
-            this.selriniaGroupBox5.Controls.Add(this.selriniaLabel12);
-            this.selriniaGroupBox5.Controls.Add(this.selriniaLabel37);
-            this.selriniaGroupBox5.Controls.Add(this.selriniaLabel29);
-            this.selriniaGroupBox5.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaGroupBox5.ForeColor = System.Drawing.Color.Green;
-            this.selriniaGroupBox5.Location = new System.Drawing.Point(388, 172);
-            this.selriniaGroupBox5.Name = "selriniaGroupBox5";
-            this.selriniaGroupBox5.Size = new System.Drawing.Size(356, 164);
-            this.selriniaGroupBox5.TabIndex = 8;
-            this.selriniaGroupBox5.TabStop = false;
-            this.selriniaGroupBox5.Text = "すり減り試験";
+            this.sfcGroupBox5.Controls.Add(this.txtAggregateTypeName);
+            this.sfcGroupBox5.Controls.Add(this.sfcLabel30);
+            this.sfcGroupBox5.Controls.Add(this.numSpinCount);
+            this.sfcGroupBox5.Controls.Add(this.numBallMass);
+            this.sfcGroupBox5.Controls.Add(this.numBallQuantity);
+            this.sfcGroupBox5.Controls.Add(this.txtGradingTypeName);
+            this.sfcGroupBox5.Controls.Add(this.sfcLabel9);
+            this.sfcGroupBox5.Controls.Add(this.sfcLabel12);
+            this.sfcGroupBox5.Controls.Add(this.sfcLabel37);
+            this.sfcGroupBox5.Controls.Add(this.sfcLabel29);
+            this.sfcGroupBox5.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcGroupBox5.ForeColor = System.Drawing.Color.Green;
+            this.sfcGroupBox5.Location = new System.Drawing.Point(388, 172);
+            this.sfcGroupBox5.Name = "sfcGroupBox5";
+            this.sfcGroupBox5.Size = new System.Drawing.Size(356, 164);
+            this.sfcGroupBox5.TabIndex = 8;
+            this.sfcGroupBox5.TabStop = false;
+            this.sfcGroupBox5.Text = "すり減り試験";
             // 
             // txtAggregateTypeName
             // 
@@ -1066,16 +1066,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtAggregateTypeName.TabIndex = 1;
             this.txtAggregateTypeName.Value = "ＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮ";
             // 
-            // selriniaLabel30
+            // sfcLabel30
             // 
-            this.selriniaLabel30.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel30.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel30.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel30.Location = new System.Drawing.Point(8, 20);
-            this.selriniaLabel30.Name = "selriniaLabel30";
-            this.selriniaLabel30.Size = new System.Drawing.Size(120, 24);
-            this.selriniaLabel30.TabIndex = 0;
-            this.selriniaLabel30.Value = "骨材の種類";
+            this.sfcLabel30.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel30.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel30.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel30.Location = new System.Drawing.Point(8, 20);
+            this.sfcLabel30.Name = "sfcLabel30";
+            this.sfcLabel30.Size = new System.Drawing.Size(120, 24);
+            this.sfcLabel30.TabIndex = 0;
+            this.sfcLabel30.Value = "骨材の種類";
             // 
             // numSpinCount
             // 
@@ -1144,66 +1144,66 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtGradingTypeName.TabIndex = 3;
             this.txtGradingTypeName.Value = "ＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮ";
             // 
-            // selriniaLabel9
+            // sfcLabel9
             // 
-            this.selriniaLabel9.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel9.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel9.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel9.Location = new System.Drawing.Point(8, 132);
-            this.selriniaLabel9.Name = "selriniaLabel9";
-            this.selriniaLabel9.Size = new System.Drawing.Size(120, 24);
-            this.selriniaLabel9.TabIndex = 8;
-            this.selriniaLabel9.Value = "回転数";
+            this.sfcLabel9.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel9.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel9.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel9.Location = new System.Drawing.Point(8, 132);
+            this.sfcLabel9.Name = "sfcLabel9";
+            this.sfcLabel9.Size = new System.Drawing.Size(120, 24);
+            this.sfcLabel9.TabIndex = 8;
+            this.sfcLabel9.Value = "回転数";
             // 
-            // selriniaLabel12
+            // sfcLabel12
             // 
-            this.selriniaLabel12.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel12.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel12.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel12.Location = new System.Drawing.Point(8, 104);
-            this.selriniaLabel12.Name = "selriniaLabel12";
-            this.selriniaLabel12.Size = new System.Drawing.Size(120, 24);
-            this.selriniaLabel12.TabIndex = 6;
-            this.selriniaLabel12.Value = "鋼球の質量";
+            this.sfcLabel12.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel12.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel12.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel12.Location = new System.Drawing.Point(8, 104);
+            this.sfcLabel12.Name = "sfcLabel12";
+            this.sfcLabel12.Size = new System.Drawing.Size(120, 24);
+            this.sfcLabel12.TabIndex = 6;
+            this.sfcLabel12.Value = "鋼球の質量";
             // 
-            // selriniaLabel37
+            // sfcLabel37
             // 
-            this.selriniaLabel37.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel37.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel37.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel37.Location = new System.Drawing.Point(8, 48);
-            this.selriniaLabel37.Name = "selriniaLabel37";
-            this.selriniaLabel37.Size = new System.Drawing.Size(120, 24);
-            this.selriniaLabel37.TabIndex = 2;
-            this.selriniaLabel37.Value = "粒度区分";
+            this.sfcLabel37.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel37.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel37.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel37.Location = new System.Drawing.Point(8, 48);
+            this.sfcLabel37.Name = "sfcLabel37";
+            this.sfcLabel37.Size = new System.Drawing.Size(120, 24);
+            this.sfcLabel37.TabIndex = 2;
+            this.sfcLabel37.Value = "粒度区分";
             // 
-            // selriniaLabel29
+            // sfcLabel29
             // 
-            this.selriniaLabel29.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel29.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel29.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel29.Location = new System.Drawing.Point(8, 76);
-            this.selriniaLabel29.Name = "selriniaLabel29";
-            this.selriniaLabel29.Size = new System.Drawing.Size(120, 24);
-            this.selriniaLabel29.TabIndex = 4;
-            this.selriniaLabel29.Value = "鋼球の数";
+            this.sfcLabel29.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel29.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel29.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel29.Location = new System.Drawing.Point(8, 76);
+            this.sfcLabel29.Name = "sfcLabel29";
+            this.sfcLabel29.Size = new System.Drawing.Size(120, 24);
+            this.sfcLabel29.TabIndex = 4;
+            this.sfcLabel29.Value = "鋼球の数";
             // 
-            // selriniaGroupBox4
+            // sfcGroupBox4
             // 
-            this.selriniaGroupBox4.Controls.Add(this.cboDensityDecimalLength);
-            this.selriniaGroupBox4.Controls.Add(this.numFlaskCapacity);
-            this.selriniaGroupBox4.Controls.Add(this.numWaterTemp);
-            this.selriniaGroupBox4.Controls.Add(this.selriniaLabel36);
-            this.selriniaGroupBox4.Controls.Add(this.selriniaLabel62);
-            this.selriniaGroupBox4.Controls.Add(this.selriniaLabel35);
-            this.selriniaGroupBox4.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaGroupBox4.ForeColor = System.Drawing.Color.Green;
-            this.selriniaGroupBox4.Location = new System.Drawing.Point(16, 264);
-            this.selriniaGroupBox4.Name = "selriniaGroupBox4";
-            this.selriniaGroupBox4.Size = new System.Drawing.Size(356, 108);
-            this.selriniaGroupBox4.TabIndex = 7;
-            this.selriniaGroupBox4.TabStop = false;
-            this.selriniaGroupBox4.Text = "密度吸水率試験";
+            this.sfcGroupBox4.Controls.Add(this.cboDensityDecimalLength);
+            this.sfcGroupBox4.Controls.Add(this.numFlaskCapacity);
+            this.sfcGroupBox4.Controls.Add(this.numWaterTemp);
+            this.sfcGroupBox4.Controls.Add(this.sfcLabel36);
+            this.sfcGroupBox4.Controls.Add(this.sfcLabel62);
+            this.sfcGroupBox4.Controls.Add(this.sfcLabel35);
+            this.sfcGroupBox4.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcGroupBox4.ForeColor = System.Drawing.Color.Green;
+            this.sfcGroupBox4.Location = new System.Drawing.Point(16, 264);
+            this.sfcGroupBox4.Name = "sfcGroupBox4";
+            this.sfcGroupBox4.Size = new System.Drawing.Size(356, 108);
+            this.sfcGroupBox4.TabIndex = 7;
+            this.sfcGroupBox4.TabStop = false;
+            this.sfcGroupBox4.Text = "密度吸水率試験";
             // 
             // cboDensityDecimalLength
             // 
@@ -1258,38 +1258,38 @@ namespace Ixvilix.Construction.MaterialDM
             0,
             0});
             // 
-            // selriniaLabel36
+            // sfcLabel36
             // 
-            this.selriniaLabel36.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel36.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel36.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel36.Location = new System.Drawing.Point(8, 76);
-            this.selriniaLabel36.Name = "selriniaLabel36";
-            this.selriniaLabel36.Size = new System.Drawing.Size(120, 24);
-            this.selriniaLabel36.TabIndex = 4;
-            this.selriniaLabel36.Value = "フラスコの容積";
+            this.sfcLabel36.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel36.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel36.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel36.Location = new System.Drawing.Point(8, 76);
+            this.sfcLabel36.Name = "sfcLabel36";
+            this.sfcLabel36.Size = new System.Drawing.Size(120, 24);
+            this.sfcLabel36.TabIndex = 4;
+            this.sfcLabel36.Value = "フラスコの容積";
             // 
-            // selriniaLabel62
+            // sfcLabel62
             // 
-            this.selriniaLabel62.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel62.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel62.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel62.Location = new System.Drawing.Point(8, 20);
-            this.selriniaLabel62.Name = "selriniaLabel62";
-            this.selriniaLabel62.Size = new System.Drawing.Size(120, 24);
-            this.selriniaLabel62.TabIndex = 0;
-            this.selriniaLabel62.Value = "密度小数桁数";
+            this.sfcLabel62.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel62.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel62.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel62.Location = new System.Drawing.Point(8, 20);
+            this.sfcLabel62.Name = "sfcLabel62";
+            this.sfcLabel62.Size = new System.Drawing.Size(120, 24);
+            this.sfcLabel62.TabIndex = 0;
+            this.sfcLabel62.Value = "密度小数桁数";
             // 
-            // selriniaLabel35
+            // sfcLabel35
             // 
-            this.selriniaLabel35.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel35.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel35.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel35.Location = new System.Drawing.Point(8, 48);
-            this.selriniaLabel35.Name = "selriniaLabel35";
-            this.selriniaLabel35.Size = new System.Drawing.Size(120, 24);
-            this.selriniaLabel35.TabIndex = 2;
-            this.selriniaLabel35.Value = "試験時の水温";
+            this.sfcLabel35.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel35.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel35.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel35.Location = new System.Drawing.Point(8, 48);
+            this.sfcLabel35.Name = "sfcLabel35";
+            this.sfcLabel35.Size = new System.Drawing.Size(120, 24);
+            this.sfcLabel35.TabIndex = 2;
+            this.sfcLabel35.Value = "試験時の水温";
             // 
             // txtTesterName
             // 
@@ -1304,15 +1304,15 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtTesterName.TabIndex = 5;
             this.txtTesterName.Value = "ＮＮＮＮＮＮＮＮＮＮ";
             // 
-            // selriniaLabel14
+            // sfcLabel14
             // 
-            this.selriniaLabel14.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel14.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel14.Location = new System.Drawing.Point(16, 112);
-            this.selriniaLabel14.Name = "selriniaLabel14";
-            this.selriniaLabel14.Size = new System.Drawing.Size(108, 24);
-            this.selriniaLabel14.TabIndex = 4;
-            this.selriniaLabel14.Value = "試験者名";
+            this.sfcLabel14.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel14.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel14.Location = new System.Drawing.Point(16, 112);
+            this.sfcLabel14.Name = "sfcLabel14";
+            this.sfcLabel14.Size = new System.Drawing.Size(108, 24);
+            this.sfcLabel14.TabIndex = 4;
+            this.sfcLabel14.Value = "試験者名";
             // 
             // txtPlantName
             // 
@@ -1327,25 +1327,25 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtPlantName.TabIndex = 3;
             this.txtPlantName.Value = "ＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮ";
             // 
-            // selriniaLabel8
+            // sfcLabel8
             // 
-            this.selriniaLabel8.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel8.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel8.Location = new System.Drawing.Point(16, 48);
-            this.selriniaLabel8.Name = "selriniaLabel8";
-            this.selriniaLabel8.Size = new System.Drawing.Size(108, 24);
-            this.selriniaLabel8.TabIndex = 2;
-            this.selriniaLabel8.Value = "プラント名";
+            this.sfcLabel8.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel8.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel8.Location = new System.Drawing.Point(16, 48);
+            this.sfcLabel8.Name = "sfcLabel8";
+            this.sfcLabel8.Size = new System.Drawing.Size(108, 24);
+            this.sfcLabel8.TabIndex = 2;
+            this.sfcLabel8.Value = "プラント名";
             // 
-            // selriniaLabel7
+            // sfcLabel7
             // 
-            this.selriniaLabel7.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel7.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel7.Location = new System.Drawing.Point(16, 16);
-            this.selriniaLabel7.Name = "selriniaLabel7";
-            this.selriniaLabel7.Size = new System.Drawing.Size(108, 24);
-            this.selriniaLabel7.TabIndex = 0;
-            this.selriniaLabel7.Value = "会社名";
+            this.sfcLabel7.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel7.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel7.Location = new System.Drawing.Point(16, 16);
+            this.sfcLabel7.Name = "sfcLabel7";
+            this.sfcLabel7.Size = new System.Drawing.Size(108, 24);
+            this.sfcLabel7.TabIndex = 0;
+            this.sfcLabel7.Value = "会社名";
             // 
             // txtCompanyName
             // 
@@ -1363,7 +1363,7 @@ namespace Ixvilix.Construction.MaterialDM
             // tabPageCalculation
             // 
             this.tabPageCalculation.Controls.Add(this.numPI);
-            this.tabPageCalculation.Controls.Add(this.selriniaLabel44);
+            this.tabPageCalculation.Controls.Add(this.sfcLabel44);
             this.tabPageCalculation.Location = new System.Drawing.Point(4, 24);
             this.tabPageCalculation.Name = "tabPageCalculation";
             this.tabPageCalculation.Size = new System.Drawing.Size(812, 536);
@@ -1390,33 +1390,33 @@ namespace Ixvilix.Construction.MaterialDM
             0,
             0});
             // 
-            // selriniaLabel44
+            // sfcLabel44
             // 
-            this.selriniaLabel44.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel44.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel44.Location = new System.Drawing.Point(16, 16);
-            this.selriniaLabel44.Name = "selriniaLabel44";
-            this.selriniaLabel44.Size = new System.Drawing.Size(96, 24);
-            this.selriniaLabel44.TabIndex = 0;
-            this.selriniaLabel44.Value = "円周率（π）";
+            this.sfcLabel44.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel44.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel44.Location = new System.Drawing.Point(16, 16);
+            this.sfcLabel44.Name = "sfcLabel44";
+            this.sfcLabel44.Size = new System.Drawing.Size(96, 24);
+            this.sfcLabel44.TabIndex = 0;
+            this.sfcLabel44.Value = "円周率（π）";
             // 
             // tabPagePrint
             // 
-            this.tabPagePrint.Controls.Add(this.selriniaLabel13);
+            this.tabPagePrint.Controls.Add(this.sfcLabel13);
             this.tabPagePrint.Controls.Add(this.cboPrintFontType);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel20);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel63);
+            this.tabPagePrint.Controls.Add(this.sfcLabel20);
+            this.tabPagePrint.Controls.Add(this.sfcLabel63);
             this.tabPagePrint.Controls.Add(this.cboPrintDateFormatType);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel64);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel39);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel40);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel41);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel42);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel43);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel45);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel46);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel49);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel50);
+            this.tabPagePrint.Controls.Add(this.sfcLabel64);
+            this.tabPagePrint.Controls.Add(this.sfcLabel39);
+            this.tabPagePrint.Controls.Add(this.sfcLabel40);
+            this.tabPagePrint.Controls.Add(this.sfcLabel41);
+            this.tabPagePrint.Controls.Add(this.sfcLabel42);
+            this.tabPagePrint.Controls.Add(this.sfcLabel43);
+            this.tabPagePrint.Controls.Add(this.sfcLabel45);
+            this.tabPagePrint.Controls.Add(this.sfcLabel46);
+            this.tabPagePrint.Controls.Add(this.sfcLabel49);
+            this.tabPagePrint.Controls.Add(this.sfcLabel50);
             this.tabPagePrint.Controls.Add(this.txtFrontFreeString8);
             this.tabPagePrint.Controls.Add(this.txtFrontFreeString7);
             this.tabPagePrint.Controls.Add(this.txtFrontFreeString6);
@@ -1424,10 +1424,10 @@ namespace Ixvilix.Construction.MaterialDM
             this.tabPagePrint.Controls.Add(this.txtFrontFreeString4);
             this.tabPagePrint.Controls.Add(this.txtFrontFreeString3);
             this.tabPagePrint.Controls.Add(this.txtFrontFreeString2);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel52);
+            this.tabPagePrint.Controls.Add(this.sfcLabel52);
             this.tabPagePrint.Controls.Add(this.txtFrontFreeString1);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel53);
-            this.tabPagePrint.Controls.Add(this.selriniaLabel51);
+            this.tabPagePrint.Controls.Add(this.sfcLabel53);
+            this.tabPagePrint.Controls.Add(this.sfcLabel51);
             this.tabPagePrint.Controls.Add(this.txtPrintCompanyName);
             this.tabPagePrint.Location = new System.Drawing.Point(4, 24);
             this.tabPagePrint.Name = "tabPagePrint";
@@ -1436,16 +1436,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.tabPagePrint.Text = "印刷";
             this.tabPagePrint.UseVisualStyleBackColor = true;
             // 
-            // selriniaLabel13
+            // sfcLabel13
             // 
-            this.selriniaLabel13.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.selriniaLabel13.ForeColor = System.Drawing.Color.Red;
-            this.selriniaLabel13.Location = new System.Drawing.Point(32, 108);
-            this.selriniaLabel13.Name = "selriniaLabel13";
-            this.selriniaLabel13.Size = new System.Drawing.Size(620, 20);
-            this.selriniaLabel13.TabIndex = 5;
-            this.selriniaLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.selriniaLabel13.Value = "※帳票印刷時の出力データのフォントタイプを指定します。ただし、表紙は、常に「明朝" +
+            this.sfcLabel13.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.sfcLabel13.ForeColor = System.Drawing.Color.Red;
+            this.sfcLabel13.Location = new System.Drawing.Point(32, 108);
+            this.sfcLabel13.Name = "sfcLabel13";
+            this.sfcLabel13.Size = new System.Drawing.Size(620, 20);
+            this.sfcLabel13.TabIndex = 5;
+            this.sfcLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.sfcLabel13.Value = "※帳票印刷時の出力データのフォントタイプを指定します。ただし、表紙は、常に「明朝" +
                 "体」で出力されます";
             // 
             // cboPrintFontType
@@ -1465,27 +1465,27 @@ namespace Ixvilix.Construction.MaterialDM
             this.cboPrintFontType.Spin = new GrapeCity.Win.Input.Spin(0, 1, false, true, GrapeCity.Win.Input.ButtonPosition.Right, false, GrapeCity.Win.Input.Visibility.Auto, System.Windows.Forms.FlatStyle.System);
             this.cboPrintFontType.TabIndex = 4;
             // 
-            // selriniaLabel20
+            // sfcLabel20
             // 
-            this.selriniaLabel20.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel20.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel20.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel20.Location = new System.Drawing.Point(16, 80);
-            this.selriniaLabel20.Name = "selriniaLabel20";
-            this.selriniaLabel20.Size = new System.Drawing.Size(116, 24);
-            this.selriniaLabel20.TabIndex = 3;
-            this.selriniaLabel20.Value = "印刷用フォント";
+            this.sfcLabel20.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel20.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel20.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel20.Location = new System.Drawing.Point(16, 80);
+            this.sfcLabel20.Name = "sfcLabel20";
+            this.sfcLabel20.Size = new System.Drawing.Size(116, 24);
+            this.sfcLabel20.TabIndex = 3;
+            this.sfcLabel20.Value = "印刷用フォント";
             // 
-            // selriniaLabel63
+            // sfcLabel63
             // 
-            this.selriniaLabel63.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.selriniaLabel63.ForeColor = System.Drawing.Color.Red;
-            this.selriniaLabel63.Location = new System.Drawing.Point(32, 172);
-            this.selriniaLabel63.Name = "selriniaLabel63";
-            this.selriniaLabel63.Size = new System.Drawing.Size(416, 20);
-            this.selriniaLabel63.TabIndex = 8;
-            this.selriniaLabel63.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.selriniaLabel63.Value = "※帳票印刷時の日付（試験日など）の表示書式を指定します";
+            this.sfcLabel63.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.sfcLabel63.ForeColor = System.Drawing.Color.Red;
+            this.sfcLabel63.Location = new System.Drawing.Point(32, 172);
+            this.sfcLabel63.Name = "sfcLabel63";
+            this.sfcLabel63.Size = new System.Drawing.Size(416, 20);
+            this.sfcLabel63.TabIndex = 8;
+            this.sfcLabel63.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.sfcLabel63.Value = "※帳票印刷時の日付（試験日など）の表示書式を指定します";
             // 
             // cboPrintDateFormatType
             // 
@@ -1504,99 +1504,99 @@ namespace Ixvilix.Construction.MaterialDM
             this.cboPrintDateFormatType.Spin = new GrapeCity.Win.Input.Spin(0, 1, false, true, GrapeCity.Win.Input.ButtonPosition.Right, false, GrapeCity.Win.Input.Visibility.Auto, System.Windows.Forms.FlatStyle.System);
             this.cboPrintDateFormatType.TabIndex = 7;
             // 
-            // selriniaLabel64
+            // sfcLabel64
             // 
-            this.selriniaLabel64.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel64.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel64.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel64.Location = new System.Drawing.Point(16, 144);
-            this.selriniaLabel64.Name = "selriniaLabel64";
-            this.selriniaLabel64.Size = new System.Drawing.Size(116, 24);
-            this.selriniaLabel64.TabIndex = 6;
-            this.selriniaLabel64.Value = "印刷用日付書式";
+            this.sfcLabel64.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel64.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel64.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel64.Location = new System.Drawing.Point(16, 144);
+            this.sfcLabel64.Name = "sfcLabel64";
+            this.sfcLabel64.Size = new System.Drawing.Size(116, 24);
+            this.sfcLabel64.TabIndex = 6;
+            this.sfcLabel64.Value = "印刷用日付書式";
             // 
-            // selriniaLabel39
+            // sfcLabel39
             // 
-            this.selriniaLabel39.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.selriniaLabel39.ForeColor = System.Drawing.Color.Red;
-            this.selriniaLabel39.Location = new System.Drawing.Point(32, 428);
-            this.selriniaLabel39.Name = "selriniaLabel39";
-            this.selriniaLabel39.Size = new System.Drawing.Size(416, 20);
-            this.selriniaLabel39.TabIndex = 26;
-            this.selriniaLabel39.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.selriniaLabel39.Value = "※表紙の下部に印刷されます";
+            this.sfcLabel39.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.sfcLabel39.ForeColor = System.Drawing.Color.Red;
+            this.sfcLabel39.Location = new System.Drawing.Point(32, 428);
+            this.sfcLabel39.Name = "sfcLabel39";
+            this.sfcLabel39.Size = new System.Drawing.Size(416, 20);
+            this.sfcLabel39.TabIndex = 26;
+            this.sfcLabel39.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.sfcLabel39.Value = "※表紙の下部に印刷されます";
             // 
-            // selriniaLabel40
+            // sfcLabel40
             // 
-            this.selriniaLabel40.BackColor = System.Drawing.Color.Lavender;
-            this.selriniaLabel40.Location = new System.Drawing.Point(16, 400);
-            this.selriniaLabel40.Name = "selriniaLabel40";
-            this.selriniaLabel40.Size = new System.Drawing.Size(96, 24);
-            this.selriniaLabel40.TabIndex = 24;
-            this.selriniaLabel40.Value = "8 行目";
+            this.sfcLabel40.BackColor = System.Drawing.Color.Lavender;
+            this.sfcLabel40.Location = new System.Drawing.Point(16, 400);
+            this.sfcLabel40.Name = "sfcLabel40";
+            this.sfcLabel40.Size = new System.Drawing.Size(96, 24);
+            this.sfcLabel40.TabIndex = 24;
+            this.sfcLabel40.Value = "8 行目";
             // 
-            // selriniaLabel41
+            // sfcLabel41
             // 
-            this.selriniaLabel41.BackColor = System.Drawing.Color.Lavender;
-            this.selriniaLabel41.Location = new System.Drawing.Point(16, 376);
-            this.selriniaLabel41.Name = "selriniaLabel41";
-            this.selriniaLabel41.Size = new System.Drawing.Size(96, 24);
-            this.selriniaLabel41.TabIndex = 22;
-            this.selriniaLabel41.Value = "7 行目";
+            this.sfcLabel41.BackColor = System.Drawing.Color.Lavender;
+            this.sfcLabel41.Location = new System.Drawing.Point(16, 376);
+            this.sfcLabel41.Name = "sfcLabel41";
+            this.sfcLabel41.Size = new System.Drawing.Size(96, 24);
+            this.sfcLabel41.TabIndex = 22;
+            this.sfcLabel41.Value = "7 行目";
             // 
-            // selriniaLabel42
+            // sfcLabel42
             // 
-            this.selriniaLabel42.BackColor = System.Drawing.Color.Lavender;
-            this.selriniaLabel42.Location = new System.Drawing.Point(16, 352);
-            this.selriniaLabel42.Name = "selriniaLabel42";
-            this.selriniaLabel42.Size = new System.Drawing.Size(96, 24);
-            this.selriniaLabel42.TabIndex = 20;
-            this.selriniaLabel42.Value = "6 行目";
+            this.sfcLabel42.BackColor = System.Drawing.Color.Lavender;
+            this.sfcLabel42.Location = new System.Drawing.Point(16, 352);
+            this.sfcLabel42.Name = "sfcLabel42";
+            this.sfcLabel42.Size = new System.Drawing.Size(96, 24);
+            this.sfcLabel42.TabIndex = 20;
+            this.sfcLabel42.Value = "6 行目";
             // 
-            // selriniaLabel43
+            // sfcLabel43
             // 
-            this.selriniaLabel43.BackColor = System.Drawing.Color.Lavender;
-            this.selriniaLabel43.Location = new System.Drawing.Point(16, 328);
-            this.selriniaLabel43.Name = "selriniaLabel43";
-            this.selriniaLabel43.Size = new System.Drawing.Size(96, 24);
-            this.selriniaLabel43.TabIndex = 18;
-            this.selriniaLabel43.Value = "5 行目";
+            this.sfcLabel43.BackColor = System.Drawing.Color.Lavender;
+            this.sfcLabel43.Location = new System.Drawing.Point(16, 328);
+            this.sfcLabel43.Name = "sfcLabel43";
+            this.sfcLabel43.Size = new System.Drawing.Size(96, 24);
+            this.sfcLabel43.TabIndex = 18;
+            this.sfcLabel43.Value = "5 行目";
             // 
-            // selriniaLabel45
+            // sfcLabel45
             // 
-            this.selriniaLabel45.BackColor = System.Drawing.Color.Lavender;
-            this.selriniaLabel45.Location = new System.Drawing.Point(16, 304);
-            this.selriniaLabel45.Name = "selriniaLabel45";
-            this.selriniaLabel45.Size = new System.Drawing.Size(96, 24);
-            this.selriniaLabel45.TabIndex = 16;
-            this.selriniaLabel45.Value = "4 行目";
+            this.sfcLabel45.BackColor = System.Drawing.Color.Lavender;
+            this.sfcLabel45.Location = new System.Drawing.Point(16, 304);
+            this.sfcLabel45.Name = "sfcLabel45";
+            this.sfcLabel45.Size = new System.Drawing.Size(96, 24);
+            this.sfcLabel45.TabIndex = 16;
+            this.sfcLabel45.Value = "4 行目";
             // 
-            // selriniaLabel46
+            // sfcLabel46
             // 
-            this.selriniaLabel46.BackColor = System.Drawing.Color.Lavender;
-            this.selriniaLabel46.Location = new System.Drawing.Point(16, 280);
-            this.selriniaLabel46.Name = "selriniaLabel46";
-            this.selriniaLabel46.Size = new System.Drawing.Size(96, 24);
-            this.selriniaLabel46.TabIndex = 14;
-            this.selriniaLabel46.Value = "3 行目";
+            this.sfcLabel46.BackColor = System.Drawing.Color.Lavender;
+            this.sfcLabel46.Location = new System.Drawing.Point(16, 280);
+            this.sfcLabel46.Name = "sfcLabel46";
+            this.sfcLabel46.Size = new System.Drawing.Size(96, 24);
+            this.sfcLabel46.TabIndex = 14;
+            this.sfcLabel46.Value = "3 行目";
             // 
-            // selriniaLabel49
+            // sfcLabel49
             // 
-            this.selriniaLabel49.BackColor = System.Drawing.Color.Lavender;
-            this.selriniaLabel49.Location = new System.Drawing.Point(16, 256);
-            this.selriniaLabel49.Name = "selriniaLabel49";
-            this.selriniaLabel49.Size = new System.Drawing.Size(96, 24);
-            this.selriniaLabel49.TabIndex = 12;
-            this.selriniaLabel49.Value = "2 行目";
+            this.sfcLabel49.BackColor = System.Drawing.Color.Lavender;
+            this.sfcLabel49.Location = new System.Drawing.Point(16, 256);
+            this.sfcLabel49.Name = "sfcLabel49";
+            this.sfcLabel49.Size = new System.Drawing.Size(96, 24);
+            this.sfcLabel49.TabIndex = 12;
+            this.sfcLabel49.Value = "2 行目";
             // 
-            // selriniaLabel50
+            // sfcLabel50
             // 
-            this.selriniaLabel50.BackColor = System.Drawing.Color.Lavender;
-            this.selriniaLabel50.Location = new System.Drawing.Point(16, 232);
-            this.selriniaLabel50.Name = "selriniaLabel50";
-            this.selriniaLabel50.Size = new System.Drawing.Size(96, 24);
-            this.selriniaLabel50.TabIndex = 10;
-            this.selriniaLabel50.Value = "1 行目";
+            this.sfcLabel50.BackColor = System.Drawing.Color.Lavender;
+            this.sfcLabel50.Location = new System.Drawing.Point(16, 232);
+            this.sfcLabel50.Name = "sfcLabel50";
+            this.sfcLabel50.Size = new System.Drawing.Size(96, 24);
+            this.sfcLabel50.TabIndex = 10;
+            this.sfcLabel50.Value = "1 行目";
             // 
             // txtFrontFreeString8
             // 
@@ -1689,15 +1689,15 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtFrontFreeString2.TabIndex = 13;
             this.txtFrontFreeString2.Value = "ＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮ";
             // 
-            // selriniaLabel52
+            // sfcLabel52
             // 
-            this.selriniaLabel52.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel52.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel52.Location = new System.Drawing.Point(16, 208);
-            this.selriniaLabel52.Name = "selriniaLabel52";
-            this.selriniaLabel52.Size = new System.Drawing.Size(384, 24);
-            this.selriniaLabel52.TabIndex = 9;
-            this.selriniaLabel52.Value = "表紙用　社名、住所等のフリー入力欄";
+            this.sfcLabel52.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel52.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel52.Location = new System.Drawing.Point(16, 208);
+            this.sfcLabel52.Name = "sfcLabel52";
+            this.sfcLabel52.Size = new System.Drawing.Size(384, 24);
+            this.sfcLabel52.TabIndex = 9;
+            this.sfcLabel52.Value = "表紙用　社名、住所等のフリー入力欄";
             // 
             // txtFrontFreeString1
             // 
@@ -1712,26 +1712,26 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtFrontFreeString1.TabIndex = 11;
             this.txtFrontFreeString1.Value = "ＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮＮ";
             // 
-            // selriniaLabel53
+            // sfcLabel53
             // 
-            this.selriniaLabel53.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.selriniaLabel53.ForeColor = System.Drawing.Color.Red;
-            this.selriniaLabel53.Location = new System.Drawing.Point(32, 44);
-            this.selriniaLabel53.Name = "selriniaLabel53";
-            this.selriniaLabel53.Size = new System.Drawing.Size(416, 20);
-            this.selriniaLabel53.TabIndex = 2;
-            this.selriniaLabel53.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.selriniaLabel53.Value = "※帳票のフッタに印刷される会社名を指定します";
+            this.sfcLabel53.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.sfcLabel53.ForeColor = System.Drawing.Color.Red;
+            this.sfcLabel53.Location = new System.Drawing.Point(32, 44);
+            this.sfcLabel53.Name = "sfcLabel53";
+            this.sfcLabel53.Size = new System.Drawing.Size(416, 20);
+            this.sfcLabel53.TabIndex = 2;
+            this.sfcLabel53.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.sfcLabel53.Value = "※帳票のフッタに印刷される会社名を指定します";
             // 
-            // selriniaLabel51
+            // sfcLabel51
             // 
-            this.selriniaLabel51.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel51.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel51.Location = new System.Drawing.Point(16, 16);
-            this.selriniaLabel51.Name = "selriniaLabel51";
-            this.selriniaLabel51.Size = new System.Drawing.Size(96, 24);
-            this.selriniaLabel51.TabIndex = 0;
-            this.selriniaLabel51.Value = "印刷用会社名";
+            this.sfcLabel51.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel51.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel51.Location = new System.Drawing.Point(16, 16);
+            this.sfcLabel51.Name = "sfcLabel51";
+            this.sfcLabel51.Size = new System.Drawing.Size(96, 24);
+            this.sfcLabel51.TabIndex = 0;
+            this.sfcLabel51.Value = "印刷用会社名";
             // 
             // txtPrintCompanyName
             // 
@@ -1761,13 +1761,13 @@ namespace Ixvilix.Construction.MaterialDM
             // gboHeaderItemName
             // 
             this.gboHeaderItemName.Controls.Add(this.txtFreeTextName2);
-            this.gboHeaderItemName.Controls.Add(this.selriniaLabel31);
+            this.gboHeaderItemName.Controls.Add(this.sfcLabel31);
             this.gboHeaderItemName.Controls.Add(this.txtFreeTextName1);
-            this.gboHeaderItemName.Controls.Add(this.selriniaLabel32);
+            this.gboHeaderItemName.Controls.Add(this.sfcLabel32);
             this.gboHeaderItemName.Controls.Add(this.txtSamplingSiteName);
-            this.gboHeaderItemName.Controls.Add(this.selriniaLabel11);
+            this.gboHeaderItemName.Controls.Add(this.sfcLabel11);
             this.gboHeaderItemName.Controls.Add(this.txtSpecimenNoName);
-            this.gboHeaderItemName.Controls.Add(this.selriniaLabel10);
+            this.gboHeaderItemName.Controls.Add(this.sfcLabel10);
             this.gboHeaderItemName.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.gboHeaderItemName.ForeColor = System.Drawing.Color.Green;
             this.gboHeaderItemName.Location = new System.Drawing.Point(16, 84);
@@ -1790,16 +1790,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtFreeTextName2.TabIndex = 7;
             this.txtFreeTextName2.Value = "ＮＮＮＮＮ";
             // 
-            // selriniaLabel31
+            // sfcLabel31
             // 
-            this.selriniaLabel31.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel31.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel31.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel31.Location = new System.Drawing.Point(12, 116);
-            this.selriniaLabel31.Name = "selriniaLabel31";
-            this.selriniaLabel31.Size = new System.Drawing.Size(108, 24);
-            this.selriniaLabel31.TabIndex = 6;
-            this.selriniaLabel31.Value = "フリー項目２";
+            this.sfcLabel31.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel31.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel31.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel31.Location = new System.Drawing.Point(12, 116);
+            this.sfcLabel31.Name = "sfcLabel31";
+            this.sfcLabel31.Size = new System.Drawing.Size(108, 24);
+            this.sfcLabel31.TabIndex = 6;
+            this.sfcLabel31.Value = "フリー項目２";
             // 
             // txtFreeTextName1
             // 
@@ -1814,16 +1814,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtFreeTextName1.TabIndex = 5;
             this.txtFreeTextName1.Value = "ＮＮＮＮＮ";
             // 
-            // selriniaLabel32
+            // sfcLabel32
             // 
-            this.selriniaLabel32.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel32.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel32.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel32.Location = new System.Drawing.Point(12, 84);
-            this.selriniaLabel32.Name = "selriniaLabel32";
-            this.selriniaLabel32.Size = new System.Drawing.Size(108, 24);
-            this.selriniaLabel32.TabIndex = 4;
-            this.selriniaLabel32.Value = "フリー項目１";
+            this.sfcLabel32.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel32.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel32.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel32.Location = new System.Drawing.Point(12, 84);
+            this.sfcLabel32.Name = "sfcLabel32";
+            this.sfcLabel32.Size = new System.Drawing.Size(108, 24);
+            this.sfcLabel32.TabIndex = 4;
+            this.sfcLabel32.Value = "フリー項目１";
             // 
             // txtSamplingSiteName
             // 
@@ -1838,16 +1838,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtSamplingSiteName.TabIndex = 3;
             this.txtSamplingSiteName.Value = "ＮＮＮＮＮ";
             // 
-            // selriniaLabel11
+            // sfcLabel11
             // 
-            this.selriniaLabel11.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel11.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel11.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel11.Location = new System.Drawing.Point(12, 52);
-            this.selriniaLabel11.Name = "selriniaLabel11";
-            this.selriniaLabel11.Size = new System.Drawing.Size(108, 24);
-            this.selriniaLabel11.TabIndex = 2;
-            this.selriniaLabel11.Value = "採取場所";
+            this.sfcLabel11.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel11.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel11.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel11.Location = new System.Drawing.Point(12, 52);
+            this.sfcLabel11.Name = "sfcLabel11";
+            this.sfcLabel11.Size = new System.Drawing.Size(108, 24);
+            this.sfcLabel11.TabIndex = 2;
+            this.sfcLabel11.Value = "採取場所";
             // 
             // txtSpecimenNoName
             // 
@@ -1862,16 +1862,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.txtSpecimenNoName.TabIndex = 1;
             this.txtSpecimenNoName.Value = "ＮＮＮＮＮ";
             // 
-            // selriniaLabel10
+            // sfcLabel10
             // 
-            this.selriniaLabel10.BackColor = System.Drawing.Color.RoyalBlue;
-            this.selriniaLabel10.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.selriniaLabel10.ForeColor = System.Drawing.Color.White;
-            this.selriniaLabel10.Location = new System.Drawing.Point(12, 20);
-            this.selriniaLabel10.Name = "selriniaLabel10";
-            this.selriniaLabel10.Size = new System.Drawing.Size(108, 24);
-            this.selriniaLabel10.TabIndex = 0;
-            this.selriniaLabel10.Value = "試料番号";
+            this.sfcLabel10.BackColor = System.Drawing.Color.RoyalBlue;
+            this.sfcLabel10.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sfcLabel10.ForeColor = System.Drawing.Color.White;
+            this.sfcLabel10.Location = new System.Drawing.Point(12, 20);
+            this.sfcLabel10.Name = "sfcLabel10";
+            this.sfcLabel10.Size = new System.Drawing.Size(108, 24);
+            this.sfcLabel10.TabIndex = 0;
+            this.sfcLabel10.Value = "試料番号";
             // 
             // chkStartupGroupShowMessage
             // 
@@ -1916,7 +1916,7 @@ namespace Ixvilix.Construction.MaterialDM
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(832, 620);
-            this.Controls.Add(this.selriniaTabControl);
+            this.Controls.Add(this.sfcTabControl);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOK);
             this.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -1929,16 +1929,16 @@ namespace Ixvilix.Construction.MaterialDM
             this.Text = "環境設定";
             this.Load += new System.EventHandler(this.Form_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Closing);
-            this.selriniaTabControl.ResumeLayout(false);
+            this.sfcTabControl.ResumeLayout(false);
             this.tabPageDatabase.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtIoShareFolderPathOfClient)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtIoShareFolderPathOfServer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboBaseConnectionString)).EndInit();
-            this.selriniaGroupBox2.ResumeLayout(false);
+            this.sfcGroupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtDBName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSQLVersion)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDBVersion)).EndInit();
-            this.selriniaGroupBox1.ResumeLayout(false);
+            this.sfcGroupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.numCommandTimeout)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPhysicalLogFilePath)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPhysicalFilePath)).EndInit();
@@ -1957,16 +1957,16 @@ namespace Ixvilix.Construction.MaterialDM
             ((System.ComponentModel.ISupportInitialize)(this.txtDatabaseOutputFolderPath)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtExcelOutputFolderPath)).EndInit();
             this.tabPageDefaultValue.ResumeLayout(false);
-            this.selriniaGroupBox3.ResumeLayout(false);
+            this.sfcGroupBox3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtSievingMethod)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboSieveTestOutputStyle)).EndInit();
-            this.selriniaGroupBox5.ResumeLayout(false);
+            this.sfcGroupBox5.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtAggregateTypeName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numSpinCount)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numBallMass)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numBallQuantity)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGradingTypeName)).EndInit();
-            this.selriniaGroupBox4.ResumeLayout(false);
+            this.sfcGroupBox4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cboDensityDecimalLength)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numFlaskCapacity)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numWaterTemp)).EndInit();

@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using Ixvilix.Construction.MaterialDM.S1CommonCtrls;
 using Ixvilix.Construction.MaterialDM.MtdCommon;
 using Ixvilix.Construction.Systems.Utility;
 using Ixvilix.Construction.Systems.DB;
 using Ixvilix.Construction.Windows.Controls;
-using GrapeCity.Win.BaseGrid;
-using GrapeCity.Win.MultiRow;
 using GrapeCity.Win.Input;
 
 namespace Ixvilix.Construction.MaterialDM.MtdUnit1010

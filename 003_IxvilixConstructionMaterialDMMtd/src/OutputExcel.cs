@@ -79,7 +79,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
         {
             // Only the Mincho choice changes fonts. Any other value, or null, leaves the template
             // fonts as they are.
-            if (fontType == (int)EnumPrintFontType.Mincho &&
+            if (fontType == (int)PrintFontType.Mincho &&
                 fontType != null)
             {
                 int countSheet = _excel.CountSheet;

@@ -576,7 +576,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             // Appends a page at the end. The store, the new-page list, the sheet and _tmpMaterials
             // all grow by one so indexes stay aligned.
             var pageStore = _dataStore.CreatePage();
-            _dataStore.InsertEditPage(pageStore);
+            _dataStore.InsertEditPage(pageStore, null);
             _newPageList.Add(pageStore);
 
             // シートのページを追加

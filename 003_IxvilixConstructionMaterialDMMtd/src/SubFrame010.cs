@@ -119,7 +119,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 			// controls and the passing-rate cells become editable only in Recalc mode.
 			Color setColor;
 
-			if (AppSettings.CalculationMode == CalculationMode.Recalc)
+			if (AppSettings.CalculationMode == CalculationMode.Reverse)
 			{
 				this.pnlMaking.Visible = true;
 				this.gboGraphMove.Visible = true;
@@ -615,7 +615,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 		private void SetGraphPointLocation(int? targetIndex)
 		{
 			//計算以外であればここで抜けチェック(グラフポイントを表示しない)
-			if (AppSettings.CalculationMode == CalculationMode.EDP)
+			if (AppSettings.CalculationMode == CalculationMode.Normal)
 			{
 				return;
 			}
@@ -971,7 +971,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
 				//計算モード
 				Calculation Calculation = new Calculation(_dataStore);
-				if (AppSettings.CalculationMode == CalculationMode.Recalc)
+				if (AppSettings.CalculationMode == CalculationMode.Reverse)
 				{
 					string cellKey = this.sheGrading.ActiveCellKey;
 					if (cellKey.StartsWith("PassageRate"))
@@ -1188,7 +1188,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 		private void sfcSheet_LeaveCell(object sender, MLeaveCellEventArgs e)
 		{
 			//再計算時何もしない
-			if (AppSettings.CalculationMode == CalculationMode.Recalc)
+			if (AppSettings.CalculationMode == CalculationMode.Reverse)
 			{
 				// In recalculation mode the cursor moves freely, so the passing-rate cells can be
 				// reached.

@@ -109,7 +109,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
         {
             Color revCellBackColor;
 
-            if (AppSettings.CalculationMode == CalculationMode.Revision)
+            if (AppSettings.CalculationMode == CalculationMode.Reverse)
             {
                 pnlMaking.Visible = true;
                 gboGraphMove.Visible = true;
@@ -715,7 +715,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                 TrnMtrPage page = _usingPages[_curPageIndex].TrnMtrPage;
                 Calculation calc = new Calculation(_dataStore);
 
-                if (AppSettings.CalculationMode == CalculationMode.Revision)
+                if (AppSettings.CalculationMode == CalculationMode.Reverse)
                 {
                     string cellKey = sheGrading.ActiveCellKey;
 
@@ -776,7 +776,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
         {
             // In revision mode the tab order is left alone, so the editable passage-rate cells
             // stay reachable.
-            if (AppSettings.CalculationMode == CalculationMode.Revision)
+            if (AppSettings.CalculationMode == CalculationMode.Reverse)
             {
                 return;
             }

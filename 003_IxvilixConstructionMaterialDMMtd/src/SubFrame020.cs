@@ -114,7 +114,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
         {
             Color revCalcColor;
 
-            if (AppSettings.CalculationMode == CalculationMode.Backward)
+            if (AppSettings.CalculationMode == CalculationMode.Reverse)
             {
                 pnlMaking.Visible = true;
                 revCalcColor = AppColors.RevCalc;
@@ -619,7 +619,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
                 // 逆算の場合は、アクティブセルに応じて逆算を行う。
                 var calculation = new Calculation(_dataStore);
-                if (AppSettings.CalculationMode == CalculationMode.Backward)
+                if (AppSettings.CalculationMode == CalculationMode.Reverse)
                 {
                     var ackName = ((MultiRowSheet)sheDensity).ActiveCellKey;
                     // StartsWith matches only the per-sample cells here, because the average and
@@ -777,7 +777,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
         {
             // In back-calculation mode the result cells are editable, so the sheet's default
             // cursor movement is kept.
-            if (AppSettings.CalculationMode == CalculationMode.Backward) return;
+            if (AppSettings.CalculationMode == CalculationMode.Reverse) return;
 
             var trnMtrPage = _usingPages[_curPageIndex].TrnMtrPage;
             var sampleCount = _usingPages[_curPageIndex].TrnMtr0210.Count;
