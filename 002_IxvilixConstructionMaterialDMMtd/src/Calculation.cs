@@ -123,6 +123,38 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
             }
         }
 
+        /// <summary>材料マスタの乱数範囲から試料質量と通過率を作り、とどまる質量（累計）を求める</summary>
+        public void MakeMtr0100_PassageRate(string materialID, int pageID, int sampleIndex)
+        {
+            MstMaking making = QueryMstMaking.Single(materialID);
+            StoreTrnMtrPage page = GetPage(pageID);
+            TrnMtr0110 row = page.TrnMtr0110.FirstOrDefault(item => item.RowIndex == sampleIndex);
+            decimal? sampleMass = making == null ? null : Draw(making.Rnd0100_SampleMassMin, making.Rnd0100_SampleMassMax, 1);
+            if (row == null || !(sampleMass > 0m))
+            {
+                return;
+            }
+            row.SampleMass = sampleMass;
+
+            // 大きいふるいから順に、前のふるいの通過率を上限として作る
+            decimal previous = 100m;
+            foreach (string s in FormSieves())
+            {
+                decimal? min = Get(making, "Rnd0100_PassageRateMin" + s);
+                decimal? max = Get(making, "Rnd0100_PassageRateMax" + s);
+                if (!IsActiveSieve0100(s) || (min == null && max == null))
+                {
+                    Set(row, "ResidualMass" + s, null);
+                    continue;
+                }
+                decimal high = Math.Min(max ?? previous, previous);
+                decimal passage = Draw(Math.Min(min ?? 0m, high), high, RateDecimals).Value;
+                previous = passage;
+                Set(row, "ResidualMass" + s, MassForRate(sampleMass.Value, 100m - passage));
+            }
+            row.ResidualMassTray = sampleMass;
+        }
+
         #endregion
 
         #region 密度および吸水率試験
@@ -225,6 +257,45 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
             {
                 SetDensityByMass(page, rows[i], rows[i].ApparentDensity, values[i]);
             }
+        }
+
+        /// <summary>材料マスタの乱数範囲から質量・見掛け密度・吸水率を作り、残りの質量を求める</summary>
+        public void MakeMtr0200_Density(string materialID, int pageID, int sampleIndex)
+        {
+            MstMaking making = QueryMstMaking.Single(materialID);
+            StoreTrnMtrPage page = GetPage(pageID);
+            TrnMtr0210 row = page.TrnMtr0210.FirstOrDefault(item => item.RowIndex == sampleIndex);
+            if (making == null || row == null)
+            {
+                return;
+            }
+            decimal? apparent = Draw(making.Rnd0200_ApparentDensityMin, making.Rnd0200_ApparentDensityMax, DensityDigits());
+            decimal? absorption = Draw(making.Rnd0200_WaterAbsorptionRateMin, making.Rnd0200_WaterAbsorptionRateMax, AbsorptionDecimals);
+            if (IsFine(page))
+            {
+                decimal? flask = Draw(making.Rnd0200_FineFlaskMassMin, making.Rnd0200_FineFlaskMassMax, 1);
+                decimal? sample = Draw(making.Rnd0200_FineSampleMassMin, making.Rnd0200_FineSampleMassMax, 1);
+                if (flask == null || sample == null)
+                {
+                    return;
+                }
+                row.FineFlaskMass = flask;
+                row.FineFlaskSampleMass = flask + sample;
+            }
+            else
+            {
+                decimal? caseMass = Draw(making.Rnd0200_CoarseCaseMassMin, making.Rnd0200_CoarseCaseMassMax, 1);
+                decimal? sample = Draw(making.Rnd0200_CoarseSampleMassMin, making.Rnd0200_CoarseSampleMassMax, 1);
+                decimal? basket = Draw(making.Rnd0200_CoarseBasketInWaterMassMin, making.Rnd0200_CoarseBasketInWaterMassMax, 1);
+                if (caseMass == null || sample == null || basket == null)
+                {
+                    return;
+                }
+                row.CoarseCaseMass = caseMass;
+                row.CoarseSampleCaseMass = caseMass + sample;
+                row.CoarseBasketInWaterMass = basket;
+            }
+            SetDensityByMass(page, row, apparent, absorption);
         }
 
         #endregion

@@ -280,5 +280,69 @@ namespace MaterialDM.Tests
             Assert.Equal(3000m, page.TrnMtr0310[0].ResidualMass019000);
             Assert.Equal(40.0m, page.TrnMtr0310[0].PassageRate019000);
         }
+        [Fact]
+        public void MakingDrawsWithinTheMaterialsRanges()
+        {
+            StoreTrnMtrFile store = NewStore(0);
+            store.TrnMtrFile.UsingSieve001180 = 0;
+            StoreTrnMtrPage page = store.Pages[0];
+            page.TrnMtr0200.UsingWaterDensity = 1;
+            page.TrnMtr0200.WaterDensity = 0.9982m;
+            TestDatabase.Create();
+            AppSettings.ProFile.Database.TargetFolderID = 0;
+            decimal[] min = { 100, 95, 90, 80, 70, 60, 50, 35, 25, 15, 10, 5, 2, 0 };
+            decimal[] max = { 100, 100, 100, 95, 90, 85, 75, 55, 45, 35, 25, 18, 10, 6 };
+            var making = new MstMaking
+            {
+                FolderID = AppSettings.ProFile.Database.TargetFolderID, MaterialID = "M001",
+                Rnd0100_SampleMassMin = 900, Rnd0100_SampleMassMax = 1100,
+                Rnd0200_CoarseCaseMassMin = 400, Rnd0200_CoarseCaseMassMax = 600,
+                Rnd0200_CoarseSampleMassMin = 1900, Rnd0200_CoarseSampleMassMax = 2100,
+                Rnd0200_CoarseBasketInWaterMassMin = 700, Rnd0200_CoarseBasketInWaterMassMax = 900,
+                Rnd0200_ApparentDensityMin = 2.6m, Rnd0200_ApparentDensityMax = 2.8m,
+                Rnd0200_WaterAbsorptionRateMin = 0.5m, Rnd0200_WaterAbsorptionRateMax = 3m,
+            };
+            for (int i = 0; i < SieveSize.Count; i++)
+            {
+                Fill(making, "Rnd0100_PassageRateMin" + SieveSize.String[i], min[i], "Rnd0100_PassageRateMax" + SieveSize.String[i], max[i]);
+            }
+            using (var ctx = new AppDataContext())
+            {
+                ctx.Table.MstMaterial.InsertOnSubmit(new MstMaterial { FolderID = making.FolderID, MaterialID = "M001" });
+                ctx.Table.MstMaking.InsertOnSubmit(making);
+                ctx.SubmitChanges();
+            }
+            var calc = new Calculation(store);
+            TrnMtr0110 row = page.TrnMtr0110[1];
+            TrnMtr0210 density = page.TrnMtr0210[0];
+            for (int n = 0; n < 10; n++)
+            {
+                calc.MakeMtr0100_PassageRate("M001", 1, 1);
+                calc.Mtr0100_AllPassageRate(1);
+                Assert.InRange(row.SampleMass.Value, 900m, 1100m);
+                decimal previous = 100m;
+                for (int i = 0; i < SieveSize.Count; i++)
+                {
+                    decimal? passage = V(row, "PassageRate" + SieveSize.String[i]);
+                    if (i == (int)SieveSize.Index._1_18)
+                    {
+                        Assert.Null(passage);
+                        continue;
+                    }
+                    Assert.InRange(passage.Value, min[i], System.Math.Min(max[i], previous));
+                    previous = passage.Value;
+                }
+
+                calc.MakeMtr0200_Density("M001", 1, 0);
+                calc.Mtr0200_AllDensity(1);
+                Assert.InRange(density.CoarseCaseMass.Value, 400m, 600m);
+                Assert.InRange(density.CoarseSampleMass.Value, 1900m, 2100m);
+                Assert.InRange(density.CoarseBasketInWaterMass.Value, 700m, 900m);
+                Assert.InRange(density.ApparentDensity.Value, 2.6m, 2.8m);
+                Assert.InRange(density.WaterAbsorptionRate.Value, 0.5m, 3m);
+            }
+            calc.MakeMtr0100_PassageRate("M999", 1, 0);
+            Assert.Null(page.TrnMtr0110[0].SampleMass);
+        }
     }
 }
