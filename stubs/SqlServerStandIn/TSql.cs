@@ -100,6 +100,7 @@ namespace SqlServerStandIn
             string previous = Bare(current[current.Count - 1]);
             if (previous == "ON" || previous == "(" || previous == "UNION" || previous == "ALL") return false;
             if (word == "SET") return first == "SET";
+            if (first == "ALTER" && word == "DROP") return false;
             if (word != "SELECT") return true;
             // SELECT continues an INSERT … SELECT and an IF EXISTS; it starts a statement after VALUES (…) or another statement.
             if (first == "INSERT") return current.Any(t => Bare(t) == "VALUES");
@@ -198,7 +199,7 @@ namespace SqlServerStandIn
                     t.Insert(i, "strftime('%Y-%m-%d %H:%M:%f','now','localtime')");
                 }
             }
-            if (t.Count > 2 && Bare(t[0]) == "CREATE" && Bare(t[1]) == "TABLE") identity = RewriteCreateTable(t);
+            if (t.Count > 2 && (Bare(t[0]) == "CREATE" || Bare(t[0]) == "ALTER") && Bare(t[1]) == "TABLE") identity = RewriteCreateTable(t);
             return t;
         }
 

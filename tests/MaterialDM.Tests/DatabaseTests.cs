@@ -252,6 +252,41 @@ namespace MaterialDM.Tests
                 Assert.Equal(1, ctx.Table.SysFolder.Count());
         }
 
+        /// <summary>DBManagerDialog.UpdateDatabase on a 4.0 database: the v4.1 script through SMO.</summary>
+        [Fact]
+        public void UpdateDatabaseFrom40()
+        {
+            TestDatabase.Create();
+            AppSettings.LoadSysSettings();
+            NewTargetFolder("A");
+            int fileID = NewFile("f1", null, null).FileID;
+            AppProFile.DatabaseCategory db = AppSettings.ProFile.Database;
+            using (var ctx = new AppDataContext())
+            {
+                ctx.ExecuteCommand("DROP TABLE dbo.TrnMtr0310 DROP TABLE dbo.TrnMtr0300 ");
+                foreach (string column in new[] { "CompanyName", "PlantName", "SieveTestOutputStyle", "UsingSieve009500", "UsingSieve001180", "DensityDecimalLength" })
+                    ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrFile DROP COLUMN " + column);
+                foreach (string column in new[] { "UsingFlag0100", "UsingFlag0200", "UsingFlag0300" })
+                    ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrPage DROP COLUMN " + column);
+                ctx.ExecuteCommand("UPDATE dbo.SysSettings SET KeyValue = N'4.0.0.0' WHERE KeyName = N'DBVersion' DELETE FROM dbo.SysSettings WHERE KeyName = N'BallMass'");
+            }
+            var smoServer = TestDatabase.NewSmoServer();
+            smoServer.ConnectionContext.Connect();
+            new Microsoft.SqlServer.Management.Smo.Database(smoServer, db.DatabaseName).ExecuteNonQuery(TestDatabase.Script("MaterialDM_UpdateDatabase_v4.1.sql"));
+            smoServer.ConnectionContext.Disconnect();
+
+            AppSettings.LoadSysSettings();
+            Assert.Equal("4.1.0.0", AppSettings.GetSysSettingsValue<string>("Database", "DBVersion"));
+            Assert.Equal(5000m, AppSettings.GetSysSettingsValue<decimal?>("DefaultValue", "BallMass"));
+            using (var store = new StoreTrnMtrFile(fileID))
+            {
+                store.LoadFile();
+                Assert.Equal(3, store.Pages.Single().TrnMtr0310.Count);
+                Assert.True(store.AnyPage_Using0100());
+                Assert.Equal(2, store.TrnMtrFile.DensityDecimalLength);
+            }
+        }
+
         [Fact]
         public void MissingDatabase()
         {
