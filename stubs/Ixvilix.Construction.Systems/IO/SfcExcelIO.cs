@@ -73,8 +73,8 @@ namespace Ixvilix.Construction.Systems.IO
             // Names copied from the source may still point at it; point them at the copy.
             foreach (var name in copy.Names.ToList())
             {
-                if (name.Worksheet == null || name.Worksheet == copy) continue;
-                string address = name.Address;
+                if (!PointsAt(name, Current)) continue;
+                string address = string.Join(",", name.Address.Split(',').Select(a => a.Substring(a.LastIndexOf('!') + 1)));
                 copy.Names.Remove(name.Name);
                 copy.Names.Add(name.Name, copy.Cells[address]);
             }
@@ -88,7 +88,7 @@ namespace Ixvilix.Construction.Systems.IO
             // Names elsewhere that point at the sheet would leave a book that cannot be read back.
             foreach (var names in new[] { book.Names }.Concat(book.Worksheets.Where(s => s != sheet).Select(s => s.Names)))
             {
-                foreach (var name in names.Where(n => n.Worksheet == sheet).ToList())
+                foreach (var name in names.Where(n => PointsAt(n, sheet)).ToList())
                 {
                     names.Remove(name.Name);
                 }
@@ -108,6 +108,14 @@ namespace Ixvilix.Construction.Systems.IO
             foreach (char c in Path.GetInvalidFileNameChars()) printer = printer.Replace(c, '_');
             string path = Path.Combine(folder, printer + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".xlsx");
             File.WriteAllBytes(path, _package.GetAsByteArray());
+        }
+
+        private static bool PointsAt(ExcelNamedRange name, ExcelWorksheet sheet)
+        {
+            string address = name.Address;
+            int bang = address.IndexOf('!');
+            return name.Worksheet == sheet
+                || (bang > 0 && address.Substring(0, bang).Trim('\'').Replace("''", "'") == sheet.Name);
         }
 
         private ExcelWorksheet Current
