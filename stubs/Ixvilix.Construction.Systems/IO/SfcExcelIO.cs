@@ -69,13 +69,13 @@ namespace Ixvilix.Construction.Systems.IO
         /// <summary>現在のシートを末尾にコピーし、コピーを現在のシートにします。</summary>
         public void CopySheet(string newSheetName)
         {
-            var copy = _package.Workbook.Worksheets.Copy(Current.Name, newSheetName);
-            // Names copied from the source may still point at it; point them at the copy.
-            foreach (var name in copy.Names.ToList())
+            var source = Current;
+            var copy = _package.Workbook.Worksheets.Copy(source.Name, newSheetName);
+            // The copied names may still point at the source, and keep only their first area: name them anew.
+            foreach (var name in source.Names.Where(n => PointsAt(n, source)).ToList())
             {
-                if (!PointsAt(name, Current)) continue;
                 string address = string.Join(",", name.Address.Split(',').Select(a => a.Substring(a.LastIndexOf('!') + 1)));
-                copy.Names.Remove(name.Name);
+                if (copy.Names.ContainsKey(name.Name)) copy.Names.Remove(name.Name);
                 copy.Names.Add(name.Name, copy.Cells[address]);
             }
             _current = copy;

@@ -2,6 +2,7 @@
 // of a workbook opened by SfcExcelIO, reached through its sheet-scoped defined names; handed on to EPPlus 4.5.3.3.
 using System;
 using System.Collections.Generic;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using OfficeOpenXml;
@@ -41,7 +42,26 @@ namespace Ixvilix.Construction.Systems.IO
         public void DeleteRows(string definedName)
         {
             var name = _sheet.Names[definedName];
-            _sheet.DeleteRow(name.Start.Row, name.End.Row - name.Start.Row + 1);
+            int from = name.Start.Row, count = name.End.Row - name.Start.Row + 1;
+            // EPPlus keeps only the first area of a name of several areas; those names are moved here.
+            var multi = _sheet.Names.Where(n => n.Address.Contains(",")).Select(n => new
+            {
+                n.Name,
+                Areas = n.Address.Split(',').Select(a => new ExcelAddress(a.Substring(a.LastIndexOf('!') + 1))).ToList()
+            }).ToList();
+            _sheet.DeleteRow(from, count);
+            foreach (var m in multi)
+            {
+                var kept = new List<string>();
+                foreach (var a in m.Areas)
+                {
+                    int r1 = a.Start.Row < from ? a.Start.Row : Math.Max(from, a.Start.Row - count);
+                    int r2 = a.End.Row < from ? a.End.Row : (a.End.Row >= from + count ? a.End.Row - count : from - 1);
+                    if (r1 <= r2) kept.Add(_sheet.Cells[r1, a.Start.Column, r2, a.End.Column].Address);
+                }
+                _sheet.Names.Remove(m.Name);
+                if (kept.Count > 0) _sheet.Names.Add(m.Name, _sheet.Cells[string.Join(",", kept)]);
+            }
         }
 
         /// <summary>図を画像ファイルの図に差し替えます。位置と大きさは元の図のままです。</summary>
@@ -54,11 +74,22 @@ namespace Ixvilix.Construction.Systems.IO
             int[] anchor = { from.Row, from.RowOff, from.Column, from.ColumnOff, to.Row, to.RowOff, to.Column, to.ColumnOff };
             _sheet.Drawings.Remove(old);
 
-            ExcelPicture picture;
-            using (var image = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(imageFile))))
+            // EPPlus takes the picture's type from the file name's extension.
+            string extension;
+            using (var image = System.Drawing.Image.FromFile(imageFile))
             {
-                picture = _sheet.Drawings.AddPicture(pictureName, image);
+                var format = image.RawFormat;
+                extension = format.Equals(ImageFormat.Jpeg) ? ".jpg" : format.Equals(ImageFormat.Gif) ? ".gif"
+                    : format.Equals(ImageFormat.Bmp) ? ".bmp" : ".png";
             }
+            string file = imageFile;
+            if (!string.Equals(Path.GetExtension(imageFile), extension, StringComparison.OrdinalIgnoreCase))
+            {
+                file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
+                File.Copy(imageFile, file);
+            }
+            var picture = _sheet.Drawings.AddPicture(pictureName, new FileInfo(file));
+            if (file != imageFile) File.Delete(file);
             picture.From.Row = anchor[0]; picture.From.RowOff = anchor[1];
             picture.From.Column = anchor[2]; picture.From.ColumnOff = anchor[3];
             picture.To.Row = anchor[4]; picture.To.RowOff = anchor[5];
