@@ -38,7 +38,7 @@ namespace MaterialDM.Tests
             foreach (var s in Sheets)
             {
                 var names = excel[s.template].GetNamesDifinition().ToList();
-                Assert.Empty(s.names.Split(' ').Where(n => n != "" && !names.Contains(n)));
+                foreach (var name in s.names.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)) Assert.Contains(name, names);
                 excel.CopySheet(s.copy);
                 var sheet = excel[s.copy];
                 if (s.template.StartsWith("ETF_02")) sheet.DeleteRows("DeleteArea00");
