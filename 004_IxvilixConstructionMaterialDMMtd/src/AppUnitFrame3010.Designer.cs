@@ -3,14 +3,14 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
   partial class AppUnitFrame3010
   {
     private System.ComponentModel.IContainer components;
-    private Ixvilix.Construction.Windows.Controls.SelriniaLabel selriniaLabel1;
-    private Ixvilix.Construction.Windows.Controls.SelriniaTextBox txtFolderName;
-    private Ixvilix.Construction.Windows.Controls.SelriniaButton btnMasterNew;
-    private Ixvilix.Construction.Windows.Controls.SelriniaButton btnMasterDelete;
-    private Ixvilix.Construction.Windows.Controls.SelriniaButton btnMasterCopy;
-    private Ixvilix.Construction.Windows.Controls.SelriniaButton btnMasterEdit;
-    private Ixvilix.Construction.Windows.Controls.SelriniaSheet sheMasterList;
-    private Ixvilix.Construction.Windows.Controls.SelriniaButton btnRefreshMasterList;
+    private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel1;
+    private Ixvilix.Construction.Windows.Controls.SfcTextBox txtFolderName;
+    private Ixvilix.Construction.Windows.Controls.SfcButton btnMasterNew;
+    private Ixvilix.Construction.Windows.Controls.SfcButton btnMasterDelete;
+    private Ixvilix.Construction.Windows.Controls.SfcButton btnMasterCopy;
+    private Ixvilix.Construction.Windows.Controls.SfcButton btnMasterEdit;
+    private Ixvilix.Construction.Windows.Controls.SfcSheet sheMasterList;
+    private Ixvilix.Construction.Windows.Controls.SfcButton btnRefreshMasterList;
 
     protected override void Dispose(bool disposing)
     {
@@ -24,14 +24,14 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
     private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AppUnitFrame3010));
-      this.selriniaLabel1 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-      this.txtFolderName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-      this.btnMasterNew = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-      this.btnMasterDelete = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-      this.btnMasterCopy = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-      this.btnMasterEdit = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-      this.sheMasterList = new Ixvilix.Construction.Windows.Controls.SelriniaSheet();
-      this.btnRefreshMasterList = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
+      this.selriniaLabel1 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+      this.txtFolderName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+      this.btnMasterNew = new Ixvilix.Construction.Windows.Controls.SfcButton();
+      this.btnMasterDelete = new Ixvilix.Construction.Windows.Controls.SfcButton();
+      this.btnMasterCopy = new Ixvilix.Construction.Windows.Controls.SfcButton();
+      this.btnMasterEdit = new Ixvilix.Construction.Windows.Controls.SfcButton();
+      this.sheMasterList = new Ixvilix.Construction.Windows.Controls.SfcSheet();
+      this.btnRefreshMasterList = new Ixvilix.Construction.Windows.Controls.SfcButton();
       ((System.ComponentModel.ISupportInitialize)(this.txtFolderName)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.sheMasterList)).BeginInit();
       this.SuspendLayout();

@@ -12,7 +12,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
   using MtdCommon = Ixvilix.Construction.MaterialDM.MtdCommon;
 
   //材料マスタ登録ウィンドゥ
-  public partial class AppUnitFrame3010 : SelriniaFrame
+  public partial class AppUnitFrame3010 : SfcFrame
   {
     #region 初期設定
 
@@ -26,7 +26,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
       InitializeComponent();
 
       //表の初期化（既存の行ヘッダを有効）
-      sheMasterList.Initialize(isLastRowActive: false, useRowNumber: true);
+      sheMasterList.Initialize(autoRunSwitch: false, useMultiHeader: true);
       //スプレッドの表示行数は 0 にしておく
       sheMasterList.MaxMRows = 0;
     }
@@ -89,10 +89,10 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
 
     void btnMasterHandler_Click(object sender, EventArgs e)
     {
-      SelriniaForm childFrame = null;
+      SfcForm childFrame = null;
 
-      SelriniaCapsular<MstMaterial> dataObject =
-        new SelriniaCapsular<MstMaterial>();
+      SfcCapsular<MstMaterial> dataObject =
+        new SfcCapsular<MstMaterial>();
 
       if (sender == btnMasterCopy || sender == btnMasterEdit || sender == btnMasterDelete)
       {
@@ -104,25 +104,25 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
       if (sender == btnMasterNew)
       {
         childFrame = new MasterHandlerDialog(
-          MasterHandleMode.NewCreating, dataObject);
+          MasterHandleMode.New, dataObject);
       }
 
       if (sender == btnMasterCopy)
       {
         childFrame = new MasterHandlerDialog(
-          MasterHandleMode.CopyCreating, dataObject);
+          MasterHandleMode.Copy, dataObject);
       }
 
       if (sender == btnMasterEdit)
       {
         childFrame = new MasterHandlerDialog(
-          MasterHandleMode.EditUpdating, dataObject);
+          MasterHandleMode.Edit, dataObject);
       }
 
       if (sender == btnMasterDelete)
       {
         childFrame = new MasterHandlerDialog(
-          MasterHandleMode.DataDeleting, dataObject);
+          MasterHandleMode.Delete, dataObject);
       }
 
       // Stays None when no dialog was shown, so the list is left untouched.

@@ -52,7 +52,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
                     // Only Delete mode leaves the confirmation message visible.
                     lblDeleteMessage.Visible = false;
                     break;
-                case MasterHandleMode.NewByCopy:
+                case MasterHandleMode.Copy:
                     lblHandleMode.Text = "【複写新規】";
                     lblDeleteMessage.Visible = false;
                     break;
@@ -117,7 +117,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
                 // The making row is looked up by the same MaterialID, so each material is expected
                 // to have one making row under its own code.
                 instMaking = QueryMstMaking.Single(_targetMaster.Value.MaterialID, db);
-                if (_masterHandleMode == MasterHandleMode.NewByCopy)
+                if (_masterHandleMode == MasterHandleMode.Copy)
                 {
                     // Copy mode keeps every loaded value but clears the code, so the user has to
                     // enter a new one. CheckValidity then rejects a null code and checks the new
@@ -244,7 +244,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
 
             // Both new modes insert fresh rows. A copy's ranges come from the sheets, which were
             // filled from the source record.
-            if (_masterHandleMode == MasterHandleMode.New || _masterHandleMode == MasterHandleMode.NewByCopy)
+            if (_masterHandleMode == MasterHandleMode.New || _masterHandleMode == MasterHandleMode.Copy)
             {
                 //新規・複写新規
                 instMaterial = QueryMstMaterial.New(null);
@@ -408,7 +408,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
             // message and focus lands on the first bad field.
             if (result == DialogResult.OK)
             {
-                if (_masterHandleMode == MasterHandleMode.New || _masterHandleMode == MasterHandleMode.NewByCopy)
+                if (_masterHandleMode == MasterHandleMode.New || _masterHandleMode == MasterHandleMode.Copy)
                 {
                     // The code is tested for null before the duplicate lookup below, so that
                     // lookup never runs with a null key.
@@ -425,7 +425,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
             {
                 // Delete mode is left out, so a record can be deleted without its name being
                 // checked.
-                if (_masterHandleMode == MasterHandleMode.New || _masterHandleMode == MasterHandleMode.Edit || _masterHandleMode == MasterHandleMode.NewByCopy)
+                if (_masterHandleMode == MasterHandleMode.New || _masterHandleMode == MasterHandleMode.Edit || _masterHandleMode == MasterHandleMode.Copy)
                 {
                     if (txtMaterialName.Value == null)
                     {
@@ -440,7 +440,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
             {
                 // Only the two new modes look for a duplicate. Edit cannot change the code, so it
                 // can never collide.
-                if (_masterHandleMode == MasterHandleMode.New || _masterHandleMode == MasterHandleMode.NewByCopy)
+                if (_masterHandleMode == MasterHandleMode.New || _masterHandleMode == MasterHandleMode.Copy)
                 {
                     //データコンテキスト生成
                     AppDataContext db = new AppDataContext();
@@ -517,7 +517,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
                         case MasterHandleMode.New:
                             SaveScreen();
                             break;
-                        case MasterHandleMode.NewByCopy:
+                        case MasterHandleMode.Copy:
                             SaveScreen();
                             break;
                         case MasterHandleMode.Edit:
