@@ -116,6 +116,3 @@ namespace GrapeCity.Win.Input
         public Color Color { get; }
     }
 }
-
-namespace GrapeCity.Win.MultiRow { }
-namespace GrapeCity.Win.BaseGrid { }
