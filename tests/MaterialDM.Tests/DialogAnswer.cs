@@ -23,12 +23,10 @@ namespace MaterialDM.Tests
 
         public static void Next(Action<Form> step)
         {
+            // An exception inside a modal loop fails the test rather than waiting in an error window.
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
             Steps.Enqueue(step);
-            if (_timer == null)
-            {
-                _timer = new Timer { Interval = 30 };
-                _timer.Tick += (s, e) => Tick();
-            }
+            if (_timer == null) _timer = NewTimer();
             _timer.Start();
         }
 
@@ -49,14 +47,27 @@ namespace MaterialDM.Tests
             else form.DialogResult = result;
         }
 
-        private static void Tick()
+        private static Timer NewTimer()
         {
-            if (Steps.Count == 0) { _timer.Stop(); return; }
+            var timer = new Timer { Interval = 30 };
+            timer.Tick += (s, e) => Tick((Timer)s);
+            return timer;
+        }
+
+        private static void Tick(Timer timer)
+        {
+            if (Steps.Count == 0) { timer.Stop(); return; }
             Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !f.IsDisposed);
             if (top == null || top == _last) return;
             _last = top;
             Texts.Add(string.Join("\n", Controls(top).OfType<Label>().Where(l => l.Visible).Select(l => l.Text)));
+            // A timer does not tick again while its Tick runs, and a step may open a modal box inside it: a fresh timer
+            // takes over the steps after this one.
+            timer.Stop();
+            _timer = NewTimer();
+            _timer.Start();
             Steps.Dequeue()(top);
+            timer.Dispose();
         }
 
         private static IEnumerable<Control> Controls(Control parent)
