@@ -79,7 +79,8 @@ namespace Ixvilix.Construction.Windows.Drawing
         public SfcCoordInfo DefaultCoordInfo { get; }
         public SfcPenInfo DefaultPenInfo { get; set; } = new SfcPenInfo(1, DashStyle.Solid);
         public SfcFontInfo DefaultFontInfo { get; set; } = new SfcFontInfo(null, null, null, Brushes.Black);
-        public float PageScale { set { _graphics.PageUnit = GraphicsUnit.Pixel; _graphics.PageScale = value; } }
+        /// <summary>Page units × value = pixels, as Graphics.PageScale in pixel units; libgdiplus ignores PageScale there, so a world scale does it.</summary>
+        public float PageScale { set { _graphics.PageUnit = GraphicsUnit.Pixel; _graphics.ResetTransform(); _graphics.ScaleTransform(value, value); } }
         public bool UseAntiAlias { set { _graphics.SmoothingMode = value ? SmoothingMode.AntiAlias : SmoothingMode.None; } }
 
         public void Clear() { _graphics.Clear(Color.Transparent); }
