@@ -30,7 +30,9 @@ namespace MaterialDM.Tests
                 ctx.Table.SysFolder.InsertOnSubmit(folder);
                 ctx.SubmitChanges();
                 AppSettings.ProFile.Database.TargetFolderID = folder.FolderID;
-                var file = new TrnMtrFile { FolderID = folder.FolderID, FileID = 1, FileName = "材料 試験", SettingStatus = 0 };
+                var file = new TrnMtrFile { FolderID = folder.FolderID, FileID = 1, FileName = "材料 試験", SettingStatus = 0, UsingSieve009500 = 0, UsingSieve001180 = 0,
+                    SieveTestOutputStyle = AppSettings.GetSysSettingsValue<int>("DefaultValue", "SieveTestOutputStyle"),
+                    DensityDecimalLength = AppSettings.GetSysSettingsValue<int>("DefaultValue", "DensityDecimalLength") };
                 ctx.Table.TrnMtrFile.InsertOnSubmit(file);
                 var first = new StoreTrnMtrPage(file.FileID, 1);
                 ctx.Table.TrnMtrPage.InsertOnSubmit(first.TrnMtrPage);
@@ -49,6 +51,7 @@ namespace MaterialDM.Tests
                 store.LoadFile();
                 store.TrnMtrFile.SettingStatus = 1;
                 store.TrnMtrFile.SieveTestOutputStyle = sieveStyle;
+                store.TrnMtrFile.DensityDecimalLength = 2;
                 store.TrnMtrFile.SubjectPurpose = "目的一\r\n目的二\r\n目的三";
                 store.TrnMtrFile.CoverSheetComments = "表紙の注記";
                 store.TrnMtrFile.ReportDate = new DateTime(2024, 5, 1);
@@ -107,8 +110,11 @@ namespace MaterialDM.Tests
         private static void SaveAs(Form dialog, string path)
         {
             dialog.Controls.OfType<ComboBox>().Single(c => c.Text.EndsWith(".xlsx")).Text = path;
-            ((Button)dialog.AcceptButton).PerformClick();
+            Accept(dialog);
         }
+
+        /// <summary>Clicks the dialog's default button (保存 / OK).</summary>
+        private static void Accept(Form dialog) { ((Button)dialog.AcceptButton).PerformClick(); }
 
         [Fact]
         public void ExcelOutputWritesTheTickedPagesIntoTheWorkbook()
@@ -171,6 +177,8 @@ namespace MaterialDM.Tests
                 }
 
                 Assert.Equal("③×ρw", name("密度吸水-1", "DensityFormula1").Value);
+                var decimals = name("密度吸水-1", "DensityDecimalLengthFormat");
+                Assert.Equal("#0.00", sheets["密度吸水-1"].Cells[decimals.Start.Row, decimals.Start.Column].Style.Numberformat.Format);
                 var density = name("密度吸水-1", "DataArea00");
                 Assert.Equal(2100.5m, Convert.ToDecimal(sheets["密度吸水-1"].Cells[density.Start.Row, density.Start.Column].Value));
                 Assert.Equal("⑦", name("密度吸水-2", "DensityFormula2").Value);
@@ -179,6 +187,45 @@ namespace MaterialDM.Tests
                 var loss = name("すり減り-1", "DataArea01");
                 Assert.Equal(20m, Convert.ToDecimal(sheets["すり減り-1"].Cells[loss.Start.Row + 4, loss.Start.Column].Value));
                 Assert.Equal("R-1", name("すり減り-1", "SpecimenNo").Value);
+            }
+        }
+
+        [Fact]
+        public void QuickPrintOfAPageAndOfTheCoverPrintsThatOnePage()
+        {
+            int fileID = NewFileWithPages(1);
+            string printer = Path.Combine(Path.GetDirectoryName(AppSettings.ProFilePath), "Printer");
+            Environment.SetEnvironmentVariable("MATERIALDM_PRINTER_FOLDER", printer);
+            var main = (Form)null;
+            AppUnitFrame1010 unit = OpenUnit(fileID, out main);
+
+            DialogAnswer.Reset();
+            Find<SfcRadioGroup>(unit, "rdoSubSelector").Controls.OfType<RadioButton>().Single(r => r.Text == "ふるい分け").PerformClick();
+            DialogAnswer.Next(Accept);
+            Click(unit, "btnQuickPrint");
+            DialogAnswer.Next(dialog => ClickLater(dialog, "btnQuickPrint"));
+            DialogAnswer.Next(Accept);
+            DialogAnswer.Next(DialogResult.Cancel);
+            Click(unit, "btnSettingBase");
+            main.Close();
+
+            Assert.Equal(0, DialogAnswer.Pending);
+            string[] printed = Directory.GetFiles(printer).OrderBy(f => f).ToArray();
+            Assert.Equal(2, printed.Length);
+            using (var package = new ExcelPackage(new FileInfo(printed[0])))
+            {
+                var sheet = package.Workbook.Worksheets.Single();
+                Assert.Equal("ふるい分け-1", sheet.Name);
+                Assert.Equal("S-1", sheet.Names["SpecimenNo"].Value);
+                Assert.NotNull(sheet.Names["FinenessModulus"]);
+                Assert.NotNull(sheet.Drawings["GraphReport"]);
+            }
+            using (var package = new ExcelPackage(new FileInfo(printed[1])))
+            {
+                var sheet = package.Workbook.Worksheets.Single();
+                Assert.Equal("表紙", sheet.Name);
+                Assert.Equal("表紙の注記", sheet.Names["CoverSheetComments01"].Value);
+                Assert.StartsWith("yyyy", sheet.Names["ReportDate"].Style.Numberformat.Format);
             }
         }
     }
