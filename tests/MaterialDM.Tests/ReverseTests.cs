@@ -262,7 +262,8 @@ namespace MaterialDM.Tests
             {
                 var sheet = (MultiRowSheet)form.Controls.Find("sheMaking", true).Single();
                 foreach (string key in ticked) Type(sheet, key, "1");
-                DialogAnswer.Click(form, DialogResult.OK);
+                // Posted: under Mono the dialog's closing (and its message box) runs inside the click.
+                form.BeginInvoke((Action)(() => DialogAnswer.Click(form, DialogResult.OK)));
             });
         }
 
