@@ -181,7 +181,7 @@ namespace SqlServerStandIn
             string name = TSql.Name(t[2]);
             string file = DatabaseFile(_instance, name);
             bool exists = File.Exists(file);
-            if (verb != "CREATE" && !exists) throw new SqlServerException("データベース '" + name + "' は存在しません。名前を確認してください。");
+            if ((verb == "DROP" || verb == "BACKUP") && !exists) throw new SqlServerException("データベース '" + name + "' は存在しません。名前を確認してください。");
             if (verb == "CREATE" && exists) throw new SqlServerException("データベース '" + name + "' は既に存在します。別のデータベース名を選択してください。");
             if (verb == "CREATE")
             {

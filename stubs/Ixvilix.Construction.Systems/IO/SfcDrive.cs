@@ -1,4 +1,5 @@
-// Stand-in for the maker's SfcDrive (Ixvilix.Construction.Systems.IO): whether a folder can be read or written.
+// Stand-in for the maker's SfcDrive (Ixvilix.Construction.Systems.IO): whether the drive of a path is ready, and whether
+// a folder on it can be written.
 using System;
 using System.IO;
 
@@ -8,7 +9,7 @@ namespace Ixvilix.Construction.Systems.IO
     {
         public static bool IsReadReady(string folder)
         {
-            return !string.IsNullOrEmpty(folder) && Directory.Exists(folder);
+            return !string.IsNullOrEmpty(folder) && Directory.Exists(Path.GetPathRoot(Path.GetFullPath(folder)));
         }
 
         public static bool IsWriteReady(string folder)
