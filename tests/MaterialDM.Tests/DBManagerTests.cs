@@ -28,6 +28,7 @@ namespace MaterialDM.Tests
             Db.BackupMode = DatabaseBackupMode.NonBackup;
             _main.Close();
             _main.Dispose();
+            _main = null;
         }
 
         /// <summary>The main window as Program.Main opens it after the licence check; a saved folder that is gone makes it create "データフォルダ" (1).</summary>
@@ -77,13 +78,18 @@ namespace MaterialDM.Tests
         /// </summary>
         private void Press(string button, params object[] steps)
         {
+            Answer(steps);
+            ((Button)Find(_main, button)).PerformClick();
+            Assert.Equal(0, DialogAnswer.Pending);
+        }
+
+        private static void Answer(params object[] steps)
+        {
             foreach (object step in steps)
             {
                 Action<Form> act = step is DialogResult ? (f => DialogAnswer.Click(f, (DialogResult)step)) : (Action<Form>)step;
                 DialogAnswer.Next(f => f.BeginInvoke(act, f));
             }
-            ((Button)Find(_main, button)).PerformClick();
-            Assert.Equal(0, DialogAnswer.Pending);
         }
 
         /// <summary>変更 on DBManagerDialog, then the path typed into the file dialog's file-name box and its Save/Open button.</summary>
@@ -150,6 +156,124 @@ namespace MaterialDM.Tests
             using (var ctx = new AppDataContext())
                 Assert.Equal(new[] { "M1", "f1" }, Names(ctx, 1));
             Assert.Equal(1, ((GrapeCity.Win.ElTabelle.MultiRowSheet)Find(_main, "sheFileList")).MaxMRows);
+        }
+
+        /// <summary>Export writes folder 1 alone through the temp database; Import into folder 2 replaces its masters and files, renumbered.</summary>
+        [Fact]
+        public void ExportFolderAndImportIntoAnother()
+        {
+            OpenMain();
+            AddData("M1", "f1");
+            Db.TargetFolderID = DBManagerDialog.CreateFolder("B", 0, false).FolderID;
+            AddData("M2", "f2");
+            Db.TargetFolderID = 1;
+            Press("btnFolderExport", Run);
+            Assert.Equal("データフォルダのエクスポートが完了しました。", Said(0));
+            Assert.False(SqlServerStandIn.SqlServerConnection.DatabaseExists(Db.ConnectionStringTmp));
+            string export = Path.Combine(Db.OutputFolderPath, "データフォルダ.zdb"), backup = Path.Combine(Db.BackupFolderPath, "MaterialDM_DB.zdb");
+
+            Db.TargetFolderID = 2;
+            Press("btnDBBackup", Run);
+            Press("btnFolderImport", ChoosePath(backup).Concat(new[] { Ok, Ok, Ok, (object)DialogResult.Cancel }).ToArray());
+            Assert.Equal("このファイルは本システム用のデータファイルではありません。", Said(1));
+            Press("btnFolderImport", ChoosePath(export).Concat(Run).ToArray());
+            Assert.Equal("データフォルダのインポートが完了しました。", Said(0));
+            using (var ctx = new AppDataContext())
+            {
+                Assert.Equal(new[] { "M1", "f1" }, Names(ctx, 1));
+                Assert.Equal(new[] { "M1", "f1" }, Names(ctx, 2));
+                Assert.Equal(1, ctx.Table.MstMaking.Count(m => m.FolderID == 2));
+                Assert.Equal(3, ctx.Table.TrnMtr0310.Count(r => r.FolderID == 2));
+                Assert.Equal("B", ctx.Table.SysFolder.Single(f => f.FolderID == 2).FolderName);
+            }
+        }
+
+        [Fact]
+        public void RestoreUpgradesOlderBackup()
+        {
+            OpenMain();
+            AddData("M1", "f1");
+            // The database as version 4.0 had it (see DatabaseTests.UpdateDatabaseFrom40).
+            using (var ctx = new AppDataContext())
+            {
+                ctx.ExecuteCommand("DROP TABLE dbo.TrnMtr0310 DROP TABLE dbo.TrnMtr0300 ");
+                foreach (string column in new[] { "CompanyName", "PlantName", "SieveTestOutputStyle", "UsingSieve009500", "UsingSieve001180", "DensityDecimalLength" })
+                    ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrFile DROP COLUMN " + column);
+                foreach (string column in new[] { "UsingFlag0100", "UsingFlag0200", "UsingFlag0300" })
+                    ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrPage DROP COLUMN " + column);
+                ctx.Table.SysSettings.Single(x => x.KeyName == "DBVersion").KeyValue = "4.0.0.0";
+                ctx.SubmitChanges();
+            }
+            Press("btnDBBackup", Run);
+            Press("btnDBRestore", Run);
+            Assert.Equal("データベースのリストアが完了しました。", Said(0));
+            using (var ctx = new AppDataContext())
+            {
+                Assert.Equal("4.1.0.0", ctx.Table.SysSettings.Single(x => x.KeyName == "DBVersion").KeyValue);
+                Assert.Equal(3, ctx.Table.TrnMtr0310.Count(r => r.FolderID == 1));
+            }
+        }
+
+        /// <summary>A remote instance: without the client share path nothing runs; with both, backup and restore go through the share.</summary>
+        [Fact]
+        public void RemoteInstanceNeedsSharePaths()
+        {
+            Db.InstanceName = "server\\SFCSQL2008";
+            DBManagerDialog.CreateDatabase();
+            OpenMain();
+            Assert.All(new[] { "btnDBBackup", "btnDBRestore", "btnFolderExport", "btnFolderImport" }, b => Assert.False(Find(_main, b).Enabled));
+            Answer(Ok, Ok, DialogResult.Cancel);
+            using (var dialog = new DBManagerDialog(DBManageMode.Backup)) dialog.ShowDialog(_main);
+            Assert.Equal("リモートデータベースに対して実行することはできません。", Said(1));
+            Assert.False(Directory.Exists(Db.BackupFolderPath));
+
+            string share = Directory.CreateDirectory(Path.Combine(_folder, "share")).FullName;
+            Db.IoShareFolderPathOfServer = share;
+            Db.IoShareFolderPathOfClient = Path.Combine(_folder, "share-client");
+            System.Diagnostics.Process.Start("ln", "-s " + share + " " + Db.IoShareFolderPathOfClient).WaitForExit();
+            Dispose();
+            OpenMain();
+            AddData("M1", "f1");
+            Press("btnDBBackup", Run);
+            using (var ctx = new AppDataContext())
+            {
+                ctx.Table.MstMaterial.DeleteOnSubmit(ctx.Table.MstMaterial.Single(m => m.FolderID == 1));
+                ctx.SubmitChanges();
+            }
+            Press("btnDBRestore", Run);
+            using (var ctx = new AppDataContext())
+                Assert.Equal(new[] { "M1", "f1" }, Names(ctx, 1));
+            Assert.Empty(Directory.GetFiles(share));
+        }
+
+        [Fact]
+        public void BackupOnExitByMode()
+        {
+            string folder = Directory.CreateDirectory(Db.BackupFolderPath).FullName;
+            Func<int, string> auto = d => Path.Combine(folder, "MaterialDM_DB_" + DateTime.Today.AddDays(-d).ToString("yyyyMMdd") + "_Auto.zdb");
+            for (int d = 1; d <= 11; d++) File.WriteAllText(auto(d), "");
+            var cases = new[]
+            {
+                Tuple.Create(DatabaseBackupMode.NonBackup, (string)null, false),
+                Tuple.Create(DatabaseBackupMode.QueryBackup, "いいえ", false),
+                Tuple.Create(DatabaseBackupMode.QueryBackup, "はい", true),
+                Tuple.Create(DatabaseBackupMode.AlwaysBackup, (string)null, true),
+            };
+            foreach (var c in cases)
+            {
+                File.Delete(auto(0));
+                OpenMain();
+                Db.BackupMode = c.Item1;
+                if (c.Item2 != null) Answer((Action<Form>)(f => f.Controls.OfType<Button>().Single(b => b.Text.StartsWith(c.Item2)).PerformClick()));
+                _main.Close();
+                _main = null;
+                Assert.Equal(0, DialogAnswer.Pending);
+                Assert.Equal(c.Item3, File.Exists(auto(0)));
+                Assert.Equal(c.Item3 ? 10 : 11, Directory.GetFiles(folder).Length);
+            }
+            Assert.Equal("データベースのバックアップを実行しますか？", Said(0));
+            Assert.True(File.Exists(auto(9)));
+            Assert.False(File.Exists(auto(10)));
         }
     }
 }
