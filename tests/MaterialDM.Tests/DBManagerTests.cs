@@ -107,6 +107,7 @@ namespace MaterialDM.Tests
         }
 
         private static readonly object Ok = DialogResult.OK;
+        /// <summary>実行, OK to the confirmation, OK to the completion message.</summary>
         private static readonly object[] Run = { Ok, Ok, Ok };
 
         private static string Said(int fromEnd) { return DialogAnswer.Texts[DialogAnswer.Texts.Count - 1 - fromEnd]; }
