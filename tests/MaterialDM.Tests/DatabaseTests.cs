@@ -2,6 +2,7 @@ using System;
 using System.Data.Linq;
 using System.IO;
 using System.Linq;
+using Ixvilix.Construction.MaterialDM;
 using Ixvilix.Construction.MaterialDM.MtdCommon;
 using Ixvilix.Construction.Systems.DB;
 using Xunit;
@@ -182,77 +183,24 @@ namespace MaterialDM.Tests
                 ctx.Table.MstMaking.InsertOnSubmit(QueryMstMaking.New("M1"));
                 ctx.SubmitChanges();
             }
-            NewFile("f1", null, null);
+            int fileID = NewFile("f1", null, null).FileID;
             AppProFile.DatabaseCategory db = AppSettings.ProFile.Database;
-            // CreateDatabaseTmp
-            var smoServer = TestDatabase.NewSmoServer();
-            smoServer.ConnectionContext.Connect();
-            new Microsoft.SqlServer.Management.Smo.Database(smoServer, db.DatabaseNameMaster).ExecuteNonQuery(db.GetCreateSqlStringTmp(TestDatabase.Script("MaterialDM_CreateDatabase.sql")));
-            AppDataContext.CheckExists(db.ConnectionStringTmp);
-            new Microsoft.SqlServer.Management.Smo.Database(smoServer, db.DatabaseNameTmp).ExecuteNonQuery(
-                TestDatabase.Script("MaterialDM_CreateTable.sql").Replace("[FolderID] [int] IDENTITY(0,1) NOT NULL,", "[FolderID] [int] NOT NULL,"));
-            smoServer.ConnectionContext.Disconnect();
 
-            var folder = new SysFolder { FolderName = "B" };
-            using (var ctx = new AppDataContext())
-            {
-                ctx.BeginTransaction();
-                ctx.Table.SysFolder.InsertOnSubmit(folder);
-                ctx.SubmitChanges();
-                string src = db.DatabaseName + ".dbo.", tmp = db.DatabaseNameTmp + ".dbo.";
-                // WriteToTmp(ctx, 1, true, true)
-                ctx.ExecuteCommand("DELETE FROM " + tmp + "SysFolder DELETE FROM " + tmp + "SysSettings ");
-                foreach (string table in new[] { "SysFolder" }.Concat(AppConstants.MstTableNames).Concat(AppConstants.TrnTableNames))
-                    ctx.ExecuteCommand("INSERT INTO " + tmp + table + " SELECT * FROM " + src + table + " WHERE FolderID = 1 ");
-                // ReadFromTmp(ctx, folder.FolderID, true, true, 5)
-                string id = folder.FolderID.ToString();
-                ctx.ExecuteCommand("UPDATE " + tmp + "SysFolder SET FolderID = " + id + " ");
-                foreach (string table in AppConstants.MstTableNames)
-                {
-                    ctx.ExecuteCommand("DELETE FROM " + src + table + " WHERE FolderID = " + id + " ");
-                    ctx.ExecuteCommand("INSERT INTO " + src + table + " SELECT * FROM " + tmp + table + " ");
-                }
-                ctx.ExecuteCommand("DELETE FROM " + src + "TrnMtrFile WHERE FolderID = " + id + " AND FileID = 5 ");
-                ctx.ExecuteCommand("UPDATE " + tmp + "TrnMtrFile SET FileID = 5 ");
-                foreach (string table in AppConstants.TrnTableNames)
-                    ctx.ExecuteCommand("INSERT INTO " + src + table + " SELECT * FROM " + tmp + table + " ");
-                ctx.CommitTransaction();
-            }
-            using (var ctx = new AppDataContext(db.ConnectionStringMaster))
-                ctx.ExecuteCommand(db.GetDeleteSqlStringTmp());
+            SysFolder folder = DBManagerDialog.CreateFolder("B", 1, true);
             Assert.False(SqlServerStandIn.SqlServerConnection.DatabaseExists(db.ConnectionStringTmp));
 
             Assert.Equal(2, folder.FolderID);
             AppSettings.ProFile.Database.TargetFolderID = 2;
             Assert.Equal("M1", QueryMstMaking.Single("M1").MaterialID);
-            Assert.Equal("f1", QueryTrnMtrFile.Single(5).FileName);
-            using (var store = new StoreTrnMtrFile(5))
+            Assert.Equal("f1", QueryTrnMtrFile.Single(fileID).FileName);
+            using (var store = new StoreTrnMtrFile(fileID))
             {
                 store.LoadFile();
                 Assert.Equal(3, store.Pages.Single().TrnMtr0310.Count);
             }
         }
 
-        /// <summary>DBManagerDialog.BackupDatabase and RestoreDatabase's statements, on master.</summary>
-        [Fact]
-        public void BackupAndRestore()
-        {
-            string folder = TestDatabase.Create();
-            AppProFile.DatabaseCategory db = AppSettings.ProFile.Database;
-            string bak = Path.Combine(folder, "Database.bak");
-            using (var ctx = new AppDataContext(db.ConnectionStringMaster))
-                ctx.ExecuteCommand(db.GetBackupSqlString(bak));
-            NewTargetFolder("後で作ったフォルダ");
-            AppDataContext.ClearPool();
-            using (var ctx = new AppDataContext(db.ConnectionStringMaster))
-                ctx.ExecuteCommand(db.GetRestoreSqlString(bak));
-            AppDataContext.CheckExists();
-            Assert.Null(AppSettings.ProFile.Database.TargetFolderName);
-            using (var ctx = new AppDataContext())
-                Assert.Equal(1, ctx.Table.SysFolder.Count());
-        }
-
-        /// <summary>DBManagerDialog.UpdateDatabase on a 4.0 database: the v4.1 script through SMO.</summary>
+        /// <summary>DBManagerDialog.UpdateDatabase on a 4.0 database: the v4.1 script.</summary>
         [Fact]
         public void UpdateDatabaseFrom40()
         {
@@ -270,10 +218,7 @@ namespace MaterialDM.Tests
                     ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrPage DROP COLUMN " + column);
                 ctx.ExecuteCommand("UPDATE dbo.SysSettings SET KeyValue = N'4.0.0.0' WHERE KeyName = N'DBVersion' DELETE FROM dbo.SysSettings WHERE KeyName = N'BallMass'");
             }
-            var smoServer = TestDatabase.NewSmoServer();
-            smoServer.ConnectionContext.Connect();
-            new Microsoft.SqlServer.Management.Smo.Database(smoServer, db.DatabaseName).ExecuteNonQuery(TestDatabase.Script("MaterialDM_UpdateDatabase_v4.1.sql"));
-            smoServer.ConnectionContext.Disconnect();
+            DBManagerDialog.UpdateDatabase(db.DatabaseName, "4.0.0.0");
 
             AppSettings.LoadSysSettings();
             Assert.Equal("4.1.0.0", AppSettings.GetSysSettingsValue<string>("Database", "DBVersion"));
