@@ -143,7 +143,7 @@ namespace GrapeCity.Win.ElTabelle
                 int n = _data.Cells.Count;
                 _records[mrow] = new Record
                 {
-                    Values = new object[n], Back = new Color[n], Disabled = new bool[n], Locked = new bool[n], Editors = new GridEditor[n],
+                    Values = new object[n], Back = new Color[n], Disabled = new bool[n], Locked = _data.Cells.Select(c => c.Locked).ToArray(), Editors = new GridEditor[n],
                     Headers = _data.HeaderCaptions.Select(h => (string[])h.Clone()).ToArray(),
                     Heights = Enumerable.Repeat(_data.RowHeight, R).ToArray(),
                 };
@@ -338,7 +338,7 @@ namespace GrapeCity.Win.ElTabelle
             int mrow = gr / R;
             int ci = gc >= H ? _cellAt[gr % R, gc - H] : -1;
             if (ci < 0 || _data.Cells[ci].Key == null) ci = _activeCell;
-            if (mrow == _activeMRow && ci == _activeCell) return;
+            if (mrow == _activeMRow && ci == _activeCell) { BeginInvokeSync(); return; }
             var e = new MLeaveCellEventArgs(default(MoveStatus), ci < 0 ? new MPosition(mrow, 0, 0) : new MPosition(mrow, _data.Cells[ci].Row, _data.Cells[ci].Column));
             int oldRow = _activeMRow, oldCell = _activeCell;
             LeaveCell?.Invoke(this, e);
@@ -360,7 +360,7 @@ namespace GrapeCity.Win.ElTabelle
         {
             int records = Math.Max(_records.Count, 1);
             for (int m = 0; m < records; m++)
-                for (int i = 0; i < _data.Cells.Count; i++)
+                foreach (int i in _data.TabOrder)
                     if (CanEnter(m, i)) yield return new KeyValuePair<int, int>(m, i);
         }
 

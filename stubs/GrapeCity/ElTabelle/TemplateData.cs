@@ -6,14 +6,16 @@
 //   headers <w> <w> ...        widths of the row-header columns (none when the line is left out)
 //   caption <text>|<text>|...  column-header captions, one per cell column (no column-header row when left out)
 //   height <h>                 row height in pixels (default 22)
+//   tab <key> <key> ...        Tab/Enter order: these keyed cells first, in this order, then the rest in template order
 //   row <field>|<field>|...    one template row: first one field per row-header column (its caption),
 //                              then one field per cell column
 // A cell field is   key:editor[:argument]   a keyed cell
+//                   *key:editor[:argument]   a keyed cell the user cannot type in (a computed value) unless code unlocks it
 //                   "text"                   a fixed caption cell, never entered
 //                   (empty)                  an unused cell
 // Editors: text[:maxlength]  number[:.NET number format]  check  date[:.NET date format]
 //          combo[:item,item,...]  button[:caption] (an action cell that raises CellNotify)
-// Tab moves through the keyed cells in the order they are written (row by row, left to right).
+// Without a tab line, Tab moves through the keyed cells in the order they are written (row by row, left to right).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -33,6 +35,9 @@ namespace GrapeCity.Win.ElTabelle
         internal readonly List<string[]> HeaderCaptions = new List<string[]>();
         internal readonly List<TemplateCell> Cells = new List<TemplateCell>();
         internal int RowCount { get { return HeaderCaptions.Count; } }
+        private readonly List<string> _tabKeys = new List<string>();
+        /// <summary>Cell indexes in Tab order.</summary>
+        internal int[] TabOrder { get { return Enumerable.Range(0, Cells.Count).OrderBy(i => { int t = _tabKeys.IndexOf(Cells[i].Key); return t < 0 ? _tabKeys.Count + i : t; }).ToArray(); } }
 
         public string Text { get; }
 
@@ -53,6 +58,7 @@ namespace GrapeCity.Win.ElTabelle
                     case "caption": Captions = rest.Split('|').Select(s => s.Trim()).ToArray(); break;
                     case "height": RowHeight = Numbers(rest).First(); break;
                     case "row": AddRow(rest.Split('|')); break;
+                    case "tab": _tabKeys.AddRange(rest.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)); break;
                     default: throw new FormatException("TemplateData: unknown line \"" + line + "\"");
                 }
             }
@@ -75,7 +81,8 @@ namespace GrapeCity.Win.ElTabelle
                 if (f[0] == '"') { Cells.Add(new TemplateCell(row, c, null, null, f.Trim('"'))); continue; }
                 string[] p = f.Split(new[] { ':' }, 3);
                 string arg = p.Length > 2 ? p[2] : null;
-                Cells.Add(new TemplateCell(row, c, p[0], p.Length > 1 ? p[1] : "text", arg));
+                bool locked = p[0].StartsWith("*");
+                Cells.Add(new TemplateCell(row, c, p[0].TrimStart('*'), p.Length > 1 ? p[1] : "text", arg) { Locked = locked });
             }
         }
 
@@ -109,6 +116,7 @@ namespace GrapeCity.Win.ElTabelle
         public string Key { get; }
         public string EditorKind { get; }
         public string Argument { get; }
+        public bool Locked { get; set; }
     }
 
     public class TemplateDataConverter : TypeConverter
