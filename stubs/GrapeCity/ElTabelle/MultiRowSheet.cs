@@ -34,6 +34,10 @@ namespace GrapeCity.Win.ElTabelle
             {
                 return Owner.HandleKey(e.KeyData) || base.ProcessDataGridViewKey(e);
             }
+            // The grid picks its first cell by itself when it is shown: not a move of the sheet's active cell.
+            protected override void OnHandleCreated(EventArgs e) { Owner.Unsynced(() => base.OnHandleCreated(e)); }
+            protected override void OnVisibleChanged(EventArgs e) { Owner.Unsynced(() => base.OnVisibleChanged(e)); }
+            protected override void OnBindingContextChanged(EventArgs e) { Owner.Unsynced(() => base.OnBindingContextChanged(e)); }
         }
 
         private readonly SheetGrid _grid;
@@ -348,6 +352,14 @@ namespace GrapeCity.Win.ElTabelle
                 return;
             }
             SetActive(mrow, ci, true);
+        }
+
+        private void Unsynced(Action action)
+        {
+            bool was = _syncing;
+            _syncing = true;
+            try { action(); } finally { _syncing = was; }
+            SyncGridCell();
         }
 
         private void BeginInvokeSync()
