@@ -272,6 +272,12 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
 
 			#endregion
+
+			// 画面を閉じない場合は表示中のオプションを戻す
+			if(e.Cancel && _subFrame != null)
+			{
+				_subFrame.Open(pnlSubWindow);
+			}
 			
 			#region データ格納用オブジェクトを解放
 
@@ -387,6 +393,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
 			dialog.ShowDialog(this);
 			dialog.Dispose();
+
+			if(_subFrame != null)
+			{
+				_subFrame.Open(pnlSubWindow);
+			}
 		}
 
 		private void btnQuickPrint_Click(object sender, EventArgs e)
@@ -457,6 +468,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 				
 					this.Cursor = Cursors.Default;
 				}
+				_subFrame.Open(pnlSubWindow);
 			}
 		}
 

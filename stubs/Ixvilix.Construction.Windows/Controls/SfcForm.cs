@@ -62,13 +62,12 @@ namespace Ixvilix.Construction.Windows.Controls
         public event CancelEventHandler Closing;
         public event EventHandler Closed;
 
-        /// <summary>Shows the frame inside the parent.</summary>
+        /// <summary>Shows the frame inside the parent (the caller moves the focus where it wants it).</summary>
         public void Open(Control parent)
         {
             parent.Controls.Add(this);
             BringToFront();
             IsClosed = false;
-            Select();
         }
 
         public void Close() { Close(false); }
