@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GrapeCity.Win.ElTabelle;
+using Ixvilix.Construction.MaterialDM;
+using Ixvilix.Construction.MaterialDM.MtdCommon;
+using Xunit;
+using static MaterialDM.Tests.ProgramTests;
+
+namespace MaterialDM.Tests
+{
+    /// <summary>The main window's jobs, behind the licence.</summary>
+    public class MainWindowTests
+    {
+        /// <summary>A user's choice in a combo box or radio group.</summary>
+        private static void Choose(Control box, string text)
+        {
+            var combo = box as ComboBox;
+            if (combo != null) combo.SelectedIndex = combo.FindStringExact(text);
+            else box.Controls.OfType<RadioButton>().Single(b => b.Text == text).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs the actions one by one on a dialog that stays open between them, each once the dialog is on top again;
+        /// message boxes in between are answered OK and their texts kept.
+        /// </summary>
+        private static List<string> Chain(string button, AppMainForm form, params Action<Form>[] actions)
+        {
+            var texts = new List<string>();
+            var steps = new Queue<Action<Form>>(actions);
+            Form dialog = null;
+            bool busy = false;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !f.IsDisposed);
+                if (top == null) return;
+                if (dialog == null) dialog = top;
+                if (top != dialog && !texts.Contains(top.GetHashCode() + ""))
+                {
+                    texts.Add(top.GetHashCode() + "");
+                    texts.Add(string.Join("\n", top.Controls.OfType<Label>().Select(l => l.Text)));
+                    top.BeginInvoke((Action)(() => DialogAnswer.Click(top, DialogResult.OK)));
+                }
+                else if (steps.Count > 0 && !busy)
+                {
+                    // Outside the tick, so that the timer ticks again in the message boxes the step brings.
+                    busy = true;
+                    var step = steps.Dequeue();
+                    top.BeginInvoke((Action)(() => { step(top); busy = false; }));
+                }
+            };
+            timer.Start();
+            Click(form, button);
+            timer.Dispose();
+            Assert.Empty(steps);
+            return texts.Where((t, i) => i % 2 == 1).ToList();
+        }
+
+        private static int Rows(AppMainForm form) { return Get<MultiRowSheet>(form, "sheFileList").MaxMRows; }
+
+        [Fact]
+        public void FileListFilteredByCategoryAndGroupKeptInProfile()
+        {
+            AppMainForm form = StartFresh();
+            NewFile(form, "F1", "C1", "G1");
+            NewFile(form, "F2", "C1", "G2");
+            NewFile(form, "F3", "C2", "G3");
+            var category = Get<ComboBox>(form, "cboCategoryName");
+            var group = Get<ComboBox>(form, "cboGroupName");
+            Choose(category, "C1");
+            Assert.Equal(2, Rows(form));
+            Assert.Equal(new[] { "G1", "G2" }, group.Items.Cast<object>().Select(i => group.GetItemText(i)).ToArray());
+            Choose(group, "G2");
+            Assert.Equal(1, Rows(form));
+            NewFile(form, "F4", "C2", "G3");
+            Assert.Equal(2, Rows(form));
+            Click(form, "btnRefreshFileList");
+            Assert.Equal(1, Rows(form));
+            Exit(form);
+            AppSettings.SaveProFile();
+            AppSettings.LoadProFile();
+            DialogAnswer.Reset();
+            DialogAnswer.Next(DialogResult.OK);
+            form = Start();
+            Assert.Equal("現在選択されているグループは、\n「G2」です。", DialogAnswer.Texts.Single());
+            Assert.Equal("C1", Get<ComboBox>(form, "cboCategoryName").Text);
+            Assert.Equal(1, Rows(form));
+            Exit(form);
+        }
+
+        [Fact]
+        public void FileNewCopyDeleteAndEmptyName()
+        {
+            AppMainForm form = StartFresh();
+            AppSettings.SetSysSettingsValue("DefaultValue", "CompanyName", "ABC");
+            var texts = Chain("btnFileNew", form,
+                dialog => DialogAnswer.Click(dialog, DialogResult.OK),
+                dialog => { Get<Control>(dialog, "txtNewFileName").Text = "F1"; DialogAnswer.Click(dialog, DialogResult.OK); });
+            Assert.Equal("ファイル名が設定されていません。", texts.Single().Trim());
+            Chain("btnFileCopy", form, dialog => { Get<Control>(dialog, "txtNewFileName").Text = "F1b"; DialogAnswer.Click(dialog, DialogResult.OK); });
+            Assert.Equal(2, Rows(form));
+            using (var ctx = new AppDataContext())
+            {
+                var copy = ctx.Table.TrnMtrFile.Single(f => f.FileName == "F1b");
+                Assert.Equal(2, copy.FileID);
+                Assert.Equal("ABC", copy.CompanyName);
+                Assert.Equal(2, ctx.Table.TrnMtr0110.Count(r => r.FileID == 2));
+                Assert.Equal(ctx.Table.TrnMtr0310.Count(r => r.FileID == 1), ctx.Table.TrnMtr0310.Count(r => r.FileID == 2));
+            }
+            DialogAnswer.Reset();
+            DialogAnswer.Next(DialogResult.OK);
+            Click(form, "btnFileDelete");
+            Assert.Contains("データファイルを削除します。よろしいですか？", DialogAnswer.Texts.Single());
+            Assert.Equal(1, Rows(form));
+            using (var ctx = new AppDataContext())
+            {
+                Assert.Equal("F1", ctx.Table.TrnMtrFile.Single().FileName);
+                Assert.Equal(1, ctx.Table.TrnMtrPage.Count());
+            }
+            Exit(form);
+        }
+    }
+}
