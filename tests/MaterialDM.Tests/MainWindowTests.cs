@@ -34,15 +34,16 @@ namespace MaterialDM.Tests
             var steps = new Queue<Action<Form>>(actions);
             Form dialog = null;
             bool busy = false;
+            var answered = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !f.IsDisposed);
                 if (top == null) return;
                 if (dialog == null) dialog = top;
-                if (top != dialog && !texts.Contains(top.GetHashCode() + ""))
+                if (top != dialog)
                 {
-                    texts.Add(top.GetHashCode() + "");
+                    if (!answered.Add(top)) return;
                     texts.Add(string.Join("\n", top.Controls.OfType<Label>().Select(l => l.Text)));
                     top.BeginInvoke((Action)(() => DialogAnswer.Click(top, DialogResult.OK)));
                 }
@@ -58,7 +59,7 @@ namespace MaterialDM.Tests
             Click(form, button);
             timer.Dispose();
             Assert.Empty(steps);
-            return texts.Where((t, i) => i % 2 == 1).ToList();
+            return texts;
         }
 
         private static int Rows(AppMainForm form) { return Get<MultiRowSheet>(form, "sheFileList").MaxMRows; }
@@ -122,6 +123,48 @@ namespace MaterialDM.Tests
                 Assert.Equal("F1", ctx.Table.TrnMtrFile.Single().FileName);
                 Assert.Equal(1, ctx.Table.TrnMtrPage.Count());
             }
+            Exit(form);
+        }
+    
+        [Fact]
+        public void FolderManagerCreatesRenamesDeletesAndSwitches()
+        {
+            AppMainForm form = StartFresh();
+            NewFile(form, "F1");
+            using (var ctx = new AppDataContext())
+            {
+                ctx.Table.MstMaterial.InsertOnSubmit(new MstMaterial { FolderID = 1, MaterialID = "A001", MaterialName = "砂" });
+                ctx.SubmitChanges();
+            }
+            Action<Form, string, string, int, string> step = (dialog, function, mode, row, name) =>
+            {
+                Choose(Get<Control>(dialog, "rdoFunction"), function);
+                if (mode != null) Choose(Get<Control>(dialog, "rdoCreateMode"), mode);
+                Get<MultiRowSheet>(dialog, "sheFolderList").ActiveMRowIndex = row;
+                if (name != null) Get<Control>(dialog, "txtFolderName").Text = name;
+                DialogAnswer.Click(dialog, DialogResult.OK);
+            };
+            var texts = Chain("btnFolderManager", form,
+                d => step(d, "フォルダ新規作成", null, 0, ""),
+                d => step(d, "フォルダ新規作成", null, 0, "データフォルダ"),
+                d => step(d, "フォルダ新規作成", null, 0, "B"),
+                d => step(d, "フォルダ新規作成", "既存フォルダからマスタをコピーして作成", 0, "C"),
+                d => step(d, "フォルダ新規作成", "既存フォルダからマスタとデータをコピーして作成", 0, "D"),
+                d => step(d, "フォルダ名の編集", null, 3, "D2"),
+                d => step(d, "フォルダの削除", null, 0, null),
+                d => step(d, "フォルダの削除", null, 2, null),
+                d => step(d, "処理フォルダ切替", null, 1, null));
+            Assert.Equal(new[] { "フォルダ名が設定されていません。", "フォルダ名が重複しています。", "現在の処理対象フォルダは削除できません。",
+                "選択されているフォルダを削除します。よろしいですか？", "選択されているフォルダに切り替えます。よろしいですか？" }, texts.Select(t => t.Trim()));
+            using (var ctx = new AppDataContext())
+            {
+                Assert.Equal(new[] { "マスターフォルダ", "データフォルダ", "B", "D2" }, ctx.Table.SysFolder.OrderBy(f => f.FolderID).Select(f => f.FolderName));
+                Assert.Equal(new[] { 1, 0, 0, 1 }, new[] { 1, 2, 3, 4 }.Select(id => ctx.Table.MstMaterial.Count(m => m.FolderID == id)));
+                Assert.Equal(new[] { 1, 0, 0, 1 }, new[] { 1, 2, 3, 4 }.Select(id => ctx.Table.TrnMtrFile.Count(f => f.FolderID == id)));
+            }
+            Assert.Equal(2, AppSettings.ProFile.Database.TargetFolderID);
+            Assert.Equal("B", Get<Control>(form, "txtFolderName").Text);
+            Assert.Equal(0, Rows(form));
             Exit(form);
         }
     }
