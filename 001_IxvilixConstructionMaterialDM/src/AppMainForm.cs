@@ -511,7 +511,8 @@ namespace Ixvilix.Construction.MaterialDM
 
 		private void btnFaq_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start("http://www.vendor-support.example/kensetsu/faq/");
+			try { System.Diagnostics.Process.Start("http://www.vendor-support.example/kensetsu/faq/"); }
+			catch (System.ComponentModel.Win32Exception) { SfcMessageBox.Show("FAQ のページを開けませんでした。", SfcMessageBoxStyle.ErrorModal); }
 		}
 
 		/// <summary>

@@ -167,5 +167,98 @@ namespace MaterialDM.Tests
             Assert.Equal(0, Rows(form));
             Exit(form);
         }
+    
+        [Fact]
+        public void SettingOptionSavesOnOkNotOnCancel()
+        {
+            AppMainForm form = StartFresh();
+            Chain("btnSettingDefault", form, dialog =>
+            {
+                Assert.Equal("tabPageDefaultValue", Get<TabControl>(dialog, "sfcTabControl").SelectedTab.Name);
+                Assert.Equal("4.1.0.0", Get<Control>(dialog, "txtDBVersion").Text);
+                Get<Control>(dialog, "txtCompanyName").Text = "ABC";
+                DialogAnswer.Click(dialog, DialogResult.OK);
+            });
+            AppSettings.LoadSysSettings();
+            Assert.Equal("ABC", AppSettings.GetSysSettingsValue<string>("DefaultValue", "CompanyName"));
+            Chain("btnSettingOption", form, dialog =>
+            {
+                Assert.DoesNotContain(Get<TabControl>(dialog, "sfcTabControl").TabPages.Cast<TabPage>(), t => t.Name == "tabPageDatabase");
+                var mode = Get<Control>(dialog, "cboDatabaseBackupMode");
+                Get<Control>(dialog, "txtInstanceName").Text = @"server\SQL";
+                Assert.False(mode.Enabled);
+                Assert.Equal(DatabaseBackupMode.NonBackup, ((dynamic)mode).Value);
+                DialogAnswer.Click(dialog, DialogResult.Cancel);
+            });
+            Assert.Equal(DatabaseBackupMode.QueryBackup, AppSettings.ProFile.Database.BackupMode);
+            Assert.StartsWith("(local)", AppSettings.ProFile.Database.InstanceName);
+            Exit(form);
+        }
+
+        [Fact]
+        public void VersionInfoUpdaterAndFaq()
+        {
+            AppMainForm form = StartFresh();
+            Form shown = null;
+            string[] texts = null;
+            Chain("btnVersionInfo", form, dialog => { shown = dialog; texts = dialog.Controls.Cast<Control>().Select(c => c.Text).ToArray(); DialogAnswer.Click(dialog, DialogResult.OK); });
+            Assert.IsType<SplashScreen>(shown);
+            Assert.Equal(new[] { "MaterialDM", "建設材料試験データ管理", "Version 4.1.0.0", "ライセンス情報：ライセンス情報がありません", "OK" }, texts);
+            Chain("btnCheckVersion", form, dialog => { shown = dialog; DialogAnswer.Click(dialog, DialogResult.Cancel); });
+            Assert.Equal("最新バージョンの確認", shown.Text);
+            DialogAnswer.Reset();
+            DialogAnswer.Next(DialogResult.OK);
+            Click(form, "btnFaq");
+            DialogAnswer.Reset();
+            Assert.Null(Failure);
+            Assert.False(form.IsDisposed);
+            Exit(form);
+        }
+
+        private static void ClickTitle(AppMainForm form)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(form, "lblUnitTitle"), new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void ReverseModeByShiftClickOnTheTitle()
+        {
+            AppMainForm form = StartFresh();
+            var exitRevCalc = Get<Control>(form, "btnExitRevCalc");
+            ClickTitle(form);
+            Assert.Equal(CalculationMode.Normal, AppSettings.CalculationMode);
+            Process.Start("xdotool", "keydown shift").WaitForExit();
+            try
+            {
+                Application.DoEvents();
+                AppSettings.SetSysSettingsValue("RevCalc", "DisableRevCalc", 1);
+                ClickTitle(form);
+                Assert.Equal(CalculationMode.Normal, AppSettings.CalculationMode);
+                AppSettings.SetSysSettingsValue("RevCalc", "DisableRevCalc", 0);
+                ClickTitle(form);
+            }
+            finally { Process.Start("xdotool", "keyup shift").WaitForExit(); }
+            Assert.Equal(CalculationMode.Reverse, AppSettings.CalculationMode);
+            Assert.Equal(AppColors.RevCalc, Get<Control>(form, "pnlTitleBar").BackColor);
+            Assert.True(exitRevCalc.Visible);
+            Click(form, "btnExitRevCalc");
+            Assert.Equal(CalculationMode.Normal, AppSettings.CalculationMode);
+            Assert.False(exitRevCalc.Visible);
+            Exit(form);
+        }
+
+        [Fact]
+        public void WindowPlaceAndSizeKeptForTheNextStart()
+        {
+            AppMainForm form = StartFresh();
+            form.Location = new System.Drawing.Point(30, 40);
+            form.Size = new System.Drawing.Size(900, 700);
+            Exit(form);
+            AppSettings.SaveProFile();
+            AppSettings.LoadProFile();
+            form = Start();
+            Assert.Equal(new System.Drawing.Rectangle(30, 40, 900, 700), form.Bounds);
+            Exit(form);
+        }
     }
 }
