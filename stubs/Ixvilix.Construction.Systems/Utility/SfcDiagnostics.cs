@@ -46,8 +46,10 @@ namespace Ixvilix.Construction.Systems.Utility
                 {
                     try
                     {
-                        foreach (string argument in File.ReadAllText(commandLine).Split('\0'))
-                            if (Path.GetFileName(argument) == fileName) return true;
+                        // The same runtime (argv[0]) running the program: a shell whose command names it doesn't count.
+                        string[] arguments = File.ReadAllText(commandLine).Split('\0');
+                        if (Path.GetFileName(arguments[0]) == Path.GetFileName(File.ReadAllText("/proc/self/cmdline").Split('\0')[0])
+                            && Array.Exists(arguments, argument => Path.GetFileName(argument) == fileName)) return true;
                     }
                     catch (IOException) { }
                 }
