@@ -54,7 +54,8 @@ namespace GrapeCity.Win.ElTabelle
         {
             if (value == null) return Null;
             if (value.Value == 0 && Zero.Length > 0) return Zero;
-            string body = Math.Abs(value.Value).ToString(Format.Length > 0 ? Format : "G");
+            // with no format the value shows as typed, without the trailing zeros of the column's scale
+            string body = Format.Length > 0 ? Math.Abs(value.Value).ToString(Format) : (Math.Abs(value.Value) / 1.000000000000000000000000000000000m).ToString("G");
             return value.Value < 0 ? NegativePrefix + body + NegativeSuffix : PositivePrefix + body + PositiveSuffix;
         }
     }
