@@ -51,14 +51,7 @@ namespace MaterialDM.Tests
                 var file = new TrnMtrFile { FolderID = Db.TargetFolderID, FileID = 1, FileName = fileName, SettingStatus = 0, SieveTestOutputStyle = 0, DensityDecimalLength = 2 };
                 ctx.Table.TrnMtrFile.InsertOnSubmit(file);
                 var page = new StoreTrnMtrPage(1, 1);
-                ctx.Table.TrnMtrPage.InsertOnSubmit(page.TrnMtrPage);
-                ctx.Table.TrnMtr0010.InsertOnSubmit(page.TrnMtr0010);
-                ctx.Table.TrnMtr0100.InsertOnSubmit(page.TrnMtr0100);
-                ctx.Table.TrnMtr0110.InsertAllOnSubmit(page.TrnMtr0110);
-                ctx.Table.TrnMtr0200.InsertOnSubmit(page.TrnMtr0200);
-                ctx.Table.TrnMtr0210.InsertAllOnSubmit(page.TrnMtr0210);
-                ctx.Table.TrnMtr0300.InsertOnSubmit(page.TrnMtr0300);
-                ctx.Table.TrnMtr0310.InsertAllOnSubmit(page.TrnMtr0310);
+                TestDatabase.InsertPage(ctx, page);
                 ctx.SubmitChanges();
             }
         }

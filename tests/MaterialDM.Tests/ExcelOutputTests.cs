@@ -35,14 +35,7 @@ namespace MaterialDM.Tests
                     DensityDecimalLength = AppSettings.GetSysSettingsValue<int>("DefaultValue", "DensityDecimalLength") };
                 ctx.Table.TrnMtrFile.InsertOnSubmit(file);
                 var first = new StoreTrnMtrPage(file.FileID, 1);
-                ctx.Table.TrnMtrPage.InsertOnSubmit(first.TrnMtrPage);
-                ctx.Table.TrnMtr0010.InsertOnSubmit(first.TrnMtr0010);
-                ctx.Table.TrnMtr0100.InsertOnSubmit(first.TrnMtr0100);
-                ctx.Table.TrnMtr0110.InsertAllOnSubmit(first.TrnMtr0110);
-                ctx.Table.TrnMtr0200.InsertOnSubmit(first.TrnMtr0200);
-                ctx.Table.TrnMtr0210.InsertAllOnSubmit(first.TrnMtr0210);
-                ctx.Table.TrnMtr0300.InsertOnSubmit(first.TrnMtr0300);
-                ctx.Table.TrnMtr0310.InsertAllOnSubmit(first.TrnMtr0310);
+                TestDatabase.InsertPage(ctx, first);
                 ctx.SubmitChanges();
                 fileID = file.FileID;
             }

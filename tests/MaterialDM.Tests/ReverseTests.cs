@@ -59,14 +59,7 @@ namespace MaterialDM.Tests
                 page.TrnMtrPage.MaterialID = "M001";
                 page.TrnMtrPage.UsingFlag0100 = page.TrnMtrPage.UsingFlag0200 = page.TrnMtrPage.UsingFlag0300 = 1;
                 fill(page);
-                db.Table.TrnMtrPage.InsertOnSubmit(page.TrnMtrPage);
-                db.Table.TrnMtr0010.InsertOnSubmit(page.TrnMtr0010);
-                db.Table.TrnMtr0100.InsertOnSubmit(page.TrnMtr0100);
-                db.Table.TrnMtr0110.InsertAllOnSubmit(page.TrnMtr0110);
-                db.Table.TrnMtr0200.InsertOnSubmit(page.TrnMtr0200);
-                db.Table.TrnMtr0210.InsertAllOnSubmit(page.TrnMtr0210);
-                db.Table.TrnMtr0300.InsertOnSubmit(page.TrnMtr0300);
-                db.Table.TrnMtr0310.InsertAllOnSubmit(page.TrnMtr0310);
+                TestDatabase.InsertPage(db, page);
                 db.SubmitChanges();
             }
             _form = new Form { Width = 1200, Height = 900 };
