@@ -187,17 +187,7 @@ namespace MaterialDM.Tests
         {
             OpenMain();
             AddData("M1", "f1");
-            // The database as version 4.0 had it (see DatabaseTests.UpdateDatabaseFrom40).
-            using (var ctx = new AppDataContext())
-            {
-                ctx.ExecuteCommand("DROP TABLE dbo.TrnMtr0310 DROP TABLE dbo.TrnMtr0300 ");
-                foreach (string column in new[] { "CompanyName", "PlantName", "SieveTestOutputStyle", "UsingSieve009500", "UsingSieve001180", "DensityDecimalLength" })
-                    ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrFile DROP COLUMN " + column);
-                foreach (string column in new[] { "UsingFlag0100", "UsingFlag0200", "UsingFlag0300" })
-                    ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrPage DROP COLUMN " + column);
-                ctx.Table.SysSettings.Single(x => x.KeyName == "DBVersion").KeyValue = "4.0.0.0";
-                ctx.SubmitChanges();
-            }
+            TestDatabase.AsVersion40();
             Press("btnDBBackup", Run);
             Press("btnDBRestore", Run);
             Assert.Equal("データベースのリストアが完了しました。", Said(0));

@@ -202,15 +202,9 @@ namespace MaterialDM.Tests
             NewTargetFolder("A");
             int fileID = NewFile("f1", null, null).FileID;
             AppProFile.DatabaseCategory db = AppSettings.ProFile.Database;
+            TestDatabase.AsVersion40();
             using (var ctx = new AppDataContext())
-            {
-                ctx.ExecuteCommand("DROP TABLE dbo.TrnMtr0310 DROP TABLE dbo.TrnMtr0300 ");
-                foreach (string column in new[] { "CompanyName", "PlantName", "SieveTestOutputStyle", "UsingSieve009500", "UsingSieve001180", "DensityDecimalLength" })
-                    ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrFile DROP COLUMN " + column);
-                foreach (string column in new[] { "UsingFlag0100", "UsingFlag0200", "UsingFlag0300" })
-                    ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrPage DROP COLUMN " + column);
-                ctx.ExecuteCommand("UPDATE dbo.SysSettings SET KeyValue = N'4.0.0.0' WHERE KeyName = N'DBVersion' DELETE FROM dbo.SysSettings WHERE KeyName = N'BallMass'");
-            }
+                ctx.ExecuteCommand("DELETE FROM dbo.SysSettings WHERE KeyName = N'BallMass'");
             DBManagerDialog.UpdateDatabase(db.DatabaseName, "4.0.0.0");
 
             AppSettings.LoadSysSettings();

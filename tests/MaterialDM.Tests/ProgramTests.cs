@@ -92,12 +92,8 @@ namespace MaterialDM.Tests
         [Fact]
         public void OlderDatabaseIsUpgradedFirst()
         {
-            string drop = "DROP TABLE dbo.TrnMtr0310 DROP TABLE dbo.TrnMtr0300 UPDATE dbo.SysSettings SET KeyValue = N'4.0.0.0' WHERE KeyName = N'DBVersion' ";
-            foreach (string column in new[] { "CompanyName", "PlantName", "SieveTestOutputStyle", "UsingSieve009500", "UsingSieve001180", "DensityDecimalLength" })
-                drop += "ALTER TABLE dbo.TrnMtrFile DROP COLUMN " + column + " ";
-            foreach (string column in new[] { "UsingFlag0100", "UsingFlag0200", "UsingFlag0300" })
-                drop += "ALTER TABLE dbo.TrnMtrPage DROP COLUMN " + column + " ";
-            DatabaseWithFolder(drop);
+            DatabaseWithFolder("");
+            TestDatabase.AsVersion40();
             AppMainForm form = Start();
             Assert.Equal("4.1.0.0", AppSettings.GetSysSettingsValue<string>("Database", "DBVersion"));
             using (var ctx = new AppDataContext())

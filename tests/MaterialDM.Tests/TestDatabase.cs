@@ -16,6 +16,20 @@ namespace MaterialDM.Tests
             return folder;
         }
 
+        /// <summary>Turns the current database back into what version 4.0 had: no abrasion tables, no 4.1 columns, DBVersion 4.0.0.0.</summary>
+        public static void AsVersion40()
+        {
+            using (var ctx = new AppDataContext())
+            {
+                ctx.ExecuteCommand("DROP TABLE dbo.TrnMtr0310 DROP TABLE dbo.TrnMtr0300 ");
+                foreach (string column in new[] { "CompanyName", "PlantName", "SieveTestOutputStyle", "UsingSieve009500", "UsingSieve001180", "DensityDecimalLength" })
+                    ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrFile DROP COLUMN " + column);
+                foreach (string column in new[] { "UsingFlag0100", "UsingFlag0200", "UsingFlag0300" })
+                    ctx.ExecuteCommand("ALTER TABLE dbo.TrnMtrPage DROP COLUMN " + column);
+                ctx.ExecuteCommand("UPDATE dbo.SysSettings SET KeyValue = N'4.0.0.0' WHERE KeyName = N'DBVersion'");
+            }
+        }
+
         /// <summary>A page with its test rows, inserted as FileHandlerDialog.CreateFile inserts a file's first page.</summary>
         public static void InsertPage(AppDataContext ctx, StoreTrnMtrPage page)
         {
