@@ -57,7 +57,10 @@ namespace MaterialDM.Tests
         private static void Tick(Timer timer)
         {
             if (Steps.Count == 0) { timer.Stop(); return; }
-            Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !f.IsDisposed);
+            var open = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !f.IsDisposed).ToList();
+            // A form still modal but no longer open has not returned from ShowDialog: the code after that call has not run.
+            if (_last != null && _last.Modal && !_last.IsDisposed && !open.Contains(_last)) return;
+            Form top = open.LastOrDefault();
             if (top == null || top == _last) return;
             _last = top;
             Texts.Add(string.Join("\n", Controls(top).OfType<Label>().Where(l => l.Visible).Select(l => l.Text)));
