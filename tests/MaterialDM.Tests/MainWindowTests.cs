@@ -78,6 +78,11 @@ namespace MaterialDM.Tests
             Assert.Equal(new[] { "G1", "G2" }, group.Items.Cast<object>().Select(i => group.GetItemText(i)).ToArray());
             Choose(group, "G2");
             Assert.Equal(1, Rows(form));
+            // The group box shows G2 again after the lists are refilled (Mono then raises no TextChanged).
+            Choose(category, "C2");
+            Choose(category, "C1");
+            Choose(group, "G2");
+            Assert.Equal(1, Rows(form));
             NewFile(form, "F4", "C2", "G3");
             Assert.Equal(2, Rows(form));
             Click(form, "btnRefreshFileList");
@@ -225,6 +230,8 @@ namespace MaterialDM.Tests
         {
             AppMainForm form = StartFresh();
             var exitRevCalc = Get<Control>(form, "btnExitRevCalc");
+            var title = Get<Control>(form, "lblUnitTitle");
+            Chain("btnSettingDefault", form, dialog => DialogAnswer.Click(dialog, DialogResult.Cancel));
             ClickTitle(form);
             Assert.Equal(CalculationMode.Normal, AppSettings.CalculationMode);
             Process.Start("xdotool", "keydown shift").WaitForExit();
@@ -240,9 +247,11 @@ namespace MaterialDM.Tests
             finally { Process.Start("xdotool", "keyup shift").WaitForExit(); }
             Assert.Equal(CalculationMode.Reverse, AppSettings.CalculationMode);
             Assert.Equal(AppColors.RevCalc, Get<Control>(form, "pnlTitleBar").BackColor);
+            Assert.Equal(AppColors.RevCalc, title.BackColor);
             Assert.True(exitRevCalc.Visible);
             Click(form, "btnExitRevCalc");
             Assert.Equal(CalculationMode.Normal, AppSettings.CalculationMode);
+            Assert.Equal(System.Drawing.Color.Navy, title.BackColor);
             Assert.False(exitRevCalc.Visible);
             Exit(form);
         }

@@ -16,6 +16,7 @@ namespace Ixvilix.Construction.Windows.Controls
         private int _byCode;
         private bool _initializing, _pending;
         private object _pendingValue;
+        private string _text = "";
         private InvalidCharsType _invalidChars = InvalidCharsType.Validation;
 
         public SfcComboBox() { _disabled = new DisabledColors(this); }
@@ -85,23 +86,25 @@ namespace Ixvilix.Construction.Windows.Controls
         private void ByCode(Action action)
         {
             _byCode++;
-            try { action(); } finally { _byCode--; }
+            try { action(); } finally { _byCode--; _text = Text; }
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            if (_byCode == 0 && !_initializing && DropDownStyle == ComboBoxStyle.DropDownList) Raise();
+            // Mono raises no TextChanged when a refilled editable box is given back the text it showed before.
+            if (_byCode == 0 && !_initializing && (DropDownStyle == ComboBoxStyle.DropDownList || Text != _text)) Raise();
         }
 
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (_byCode == 0 && !_initializing && DropDownStyle != ComboBoxStyle.DropDownList) Raise();
+            if (_byCode == 0 && !_initializing && DropDownStyle != ComboBoxStyle.DropDownList && Text != _text) Raise();
         }
 
         private void Raise()
         {
+            _text = Text;
             if (SetFormModified) FormModified.Mark(this);
             ValueModified?.Invoke(this, EventArgs.Empty);
         }

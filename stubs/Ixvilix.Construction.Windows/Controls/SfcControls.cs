@@ -26,7 +26,11 @@ namespace Ixvilix.Construction.Windows.Controls
         {
             if (!_control.Enabled && !_swapped)
             {
-                _back = _control.BackColor; _fore = _control.ForeColor; _swapped = true;
+                // A colour only inherited from the parent is kept as Empty, so that it is inherited again when enabled.
+                Control parent = _control.Parent;
+                _back = parent != null && _control.BackColor == parent.BackColor ? Color.Empty : _control.BackColor;
+                _fore = parent != null && _control.ForeColor == parent.ForeColor ? Color.Empty : _control.ForeColor;
+                _swapped = true;
                 _control.BackColor = BackColor; _control.ForeColor = ForeColor;
             }
             else if (_control.Enabled && _swapped)
