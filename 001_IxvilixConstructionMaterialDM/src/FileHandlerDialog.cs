@@ -169,55 +169,57 @@ namespace Ixvilix.Construction.MaterialDM
 
             // データコンテキストを生成
             AppDataContext dataContext = new AppDataContext();
+            TrnMtrFile result;
+            try {
+                // データベースの更新を一時停止して正確なＩＤを求める
+                dataContext.BeginTransaction();
+                // The ID is read after the transaction begins, so the ID query, the copy and the
+                // rename all fall inside the one transaction committed below.
+                int newFileID = GetNewFileID(dataContext);
 
-            // データベースの更新を一時停止して正確なＩＤを求める
-            dataContext.BeginTransaction();
-            // The ID is read after the transaction begins, so the ID query, the copy and the
-            // rename all fall inside the one transaction committed below.
-            int newFileID = GetNewFileID(dataContext);
+                // ワーク用データベースへ被複写対象のデータファイルを書き出し
+                DBManagerDialog.WriteToTmp(
+                    dataContext: dataContext,
+                    folderID: AppSettings.ProFile.Database.TargetFolderID,
+                    incMaster: false,
+                    incFile: true,
+                    fileID: _targetFile.Value.FileID
+                );
 
-            // ワーク用データベースへ被複写対象のデータファイルを書き出し
-            DBManagerDialog.WriteToTmp(
-                dataContext: dataContext,
-                folderID: AppSettings.ProFile.Database.TargetFolderID,
-                incMaster: false,
-                incFile: true,
-                fileID: _targetFile.Value.FileID
-            );
+                // ワーク用データベースから新規作成相当で複写
+                DBManagerDialog.ReadFromTmp(
+                    dataContext: dataContext,
+                    folderID: AppSettings.ProFile.Database.TargetFolderID,
+                    incMaster: false,
+                    incFile: true,
+                    fileID: newFileID
+                );
 
-            // ワーク用データベースから新規作成相当で複写
-            DBManagerDialog.ReadFromTmp(
-                dataContext: dataContext,
-                folderID: AppSettings.ProFile.Database.TargetFolderID,
-                incMaster: false,
-                incFile: true,
-                fileID: newFileID
-            );
+                // 現在編集中のデータベースで複写新規作成したファイルを参照
+                var q = dataContext.Table.TrnMtrFile.Where(
+                    item => item.FolderID == AppSettings.ProFile.Database.TargetFolderID
+                            && item.FileID == newFileID
+                );
+                // 複写新規作成したデータファイルインスタンスを参照渡しで返す用に参照する
+                result = q.Single();
+                // ファイル名・分類名・グループ名の設定
+                result.FileName = this.txtNewFileName.Value;
+                // The copy keeps the source's names until they are overwritten here with the names
+                // entered in the dialog.
+                result.CategoryName = (string)this.cboNewCategoryName.Value;
+                result.GroupName = (string)this.cboNewGroupName.Value;
+                // データコンテキストを確定
+                dataContext.SubmitChanges();
+                // SubmitChanges only sends the rename. The copied rows and the new ID become final
+                // here.
+                dataContext.CommitTransaction();
+            } finally {
+                // 参照オブジェクト解放
+                dataContext.Dispose();
 
-            // 現在編集中のデータベースで複写新規作成したファイルを参照
-            var q = dataContext.Table.TrnMtrFile.Where(
-                item => item.FolderID == AppSettings.ProFile.Database.TargetFolderID
-                        && item.FileID == newFileID
-            );
-            // 複写新規作成したデータファイルインスタンスを参照渡しで返す用に参照する
-            TrnMtrFile result = q.Single();
-            // ファイル名・分類名・グループ名の設定
-            result.FileName = this.txtNewFileName.Value;
-            // The copy keeps the source's names until they are overwritten here with the names
-            // entered in the dialog.
-            result.CategoryName = (string)this.cboNewCategoryName.Value;
-            result.GroupName = (string)this.cboNewGroupName.Value;
-            // データコンテキストを確定
-            dataContext.SubmitChanges();
-            // SubmitChanges only sends the rename. The copied rows and the new ID become final
-            // here.
-            dataContext.CommitTransaction();
-
-            // 参照オブジェクト解放
-            dataContext.Dispose();
-
-            // ワーク用データベースを破棄
-            DBManagerDialog.DeleteDatabaseTmp();
+                // ワーク用データベースを破棄
+                DBManagerDialog.DeleteDatabaseTmp();
+            }
 
 
             // 作成された複写新規作成データファイルを参照渡しで返す
