@@ -225,9 +225,9 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
             if (_deletePages.Count > 0)
             {
                 // A saved delete frees no ID for reuse; the highest deleted ID is kept so
-                // CreatePage stays above it after the delete lists are cleared. Only the latest
-                // save with deletes sets it, and it is never lowered.
-                _maxDeletePageID = _deletePages.Max(row => row.TrnMtrPage.PageID);
+                // CreatePage stays above it after the delete lists are cleared. Each save with
+                // deletes may raise it, and it is never lowered.
+                _maxDeletePageID = Math.Max(_maxDeletePageID, _deletePages.Max(row => row.TrnMtrPage.PageID));
             }
             //
             // 各別資料池的建置，與資料庫不直接相關
