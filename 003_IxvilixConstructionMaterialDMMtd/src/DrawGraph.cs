@@ -135,16 +135,17 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                 List<PointF> dataList = new List<PointF>();
 
                 // The loop runs over whatever length the getter returned (14 or 19 by
-                // SieveTestOutputStyle) and indexes SieveSize.Log with it, so SieveSize.Log must
-                // have at least as many entries as the longest array, and index N must mean the
-                // same sieve in both.
+                // SieveTestOutputStyle) and indexes SieveSize.Log or SieveSize2.Log by the same
+                // style, so each table's index N must mean the same sieve as the matching layout.
                 for (int index = 0; index < dataArray.Length; index++)
                 {
                     // Null entries are skipped rather than drawn as zero, so a sieve with no value
                     // simply drops out and the line joins its neighbours directly.
                     if (dataArray[index] != null)
                     {                                                                       // 粒径ぺ－ふるいの最大～最小のふるい寸法を（X軸項目）を取得し次第処理を継続する
-                        float sieveSize = (float)SieveSize.Log[index];                      // 粒径 -ふるい寸法
+                        float sieveSize = _dataStore.TrnMtrFile.SieveTestOutputStyle == 0
+                            ? (float)SieveSize.Log[index]
+                            : (float)SieveSize2.Log[index];                                 // 粒径 -ふるい寸法
                         float passageRate = (float)dataArray[index].Value;                  // 通過重量百分率配列（ＹＭＡＸ＝１００％）
 
                         dataList.Add(new PointF(sieveSize, passageRate));
@@ -308,15 +309,16 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
                 List<PointF> dataList = new List<PointF>();
 
-                // Values are mapped through SieveSize2.Log here, whereas the getters choose their
-                // 19- or 14-entry layout by SieveTestOutputStyle; SieveSize2.Log must hold at
-                // least as many entries as any array returned, and its order must match the
-                // getters' order, largest sieve first.
+                // Values are mapped through SieveSize.Log or SieveSize2.Log by the same
+                // SieveTestOutputStyle the getters use to choose their 14- or 19-entry layout;
+                // each table's order must match the getters' order, largest sieve first.
                 for (int index = 0; index < dataArray.Length; index++)
                 {
                     if (dataArray[index] != null)
                     {                                                                       // 粒径ぺ－ふるいの最大～最小のふるい寸法を（X軸項目）を取得し次第処理を継続する
-                        float sieveSize = (float)SieveSize2.Log[index];                     // 粒径 -ふるい寸法
+                        float sieveSize = _dataStore.TrnMtrFile.SieveTestOutputStyle == 0
+                            ? (float)SieveSize.Log[index]
+                            : (float)SieveSize2.Log[index];                                 // 粒径 -ふるい寸法
                         float passageRate = (float)dataArray[index].Value;                  // 通過重量百分率配列（ＹＭＡＸ＝１００％）
 
                         dataList.Add(new PointF(sieveSize, passageRate));
