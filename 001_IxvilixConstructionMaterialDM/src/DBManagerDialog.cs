@@ -565,33 +565,39 @@ namespace Ixvilix.Construction.MaterialDM
                 // is backed up. The export therefore holds one folder, not the whole database.
                 CreateDatabaseTmp();
 
-                // The default context is the main database; WriteToTmp reaches the temp database
-                // through three-part names.
-                using (AppDataContext dataContext = new AppDataContext())
+                try
                 {
-                    dataContext.BeginTransaction();
-                    WriteToTmp(dataContext, AppSettings.ProFile.Database.TargetFolderID, true, true);
-                    dataContext.CommitTransaction();
-                }
+                    // The default context is the main database; WriteToTmp reaches the temp database
+                    // through three-part names.
+                    using (AppDataContext dataContext = new AppDataContext())
+                    {
+                        dataContext.BeginTransaction();
+                        WriteToTmp(dataContext, AppSettings.ProFile.Database.TargetFolderID, true, true);
+                        dataContext.CommitTransaction();
+                    }
 
-                using (AppDataContext dataContext = new AppDataContext(AppSettings.ProFile.Database.ConnectionStringMaster))
-                {
-                    if (AppSettings.ProFile.Database.IsLocalInstance)
+                    using (AppDataContext dataContext = new AppDataContext(AppSettings.ProFile.Database.ConnectionStringMaster))
                     {
-                        dataContext.ExecuteCommand(AppSettings.ProFile.Database.GetBackupSqlStringTmp(tempBakFilePath));
-                    }
-                    else
-                    {
-                        string bakFileName = System.IO.Path.GetFileName(tempBakFilePath);
-                        string tempBakFilePathServer = System.IO.Path.Combine(AppSettings.ProFile.Database.IoShareFolderPathOfServer, bakFileName);
-                        string tempBakFilePathClient = System.IO.Path.Combine(AppSettings.ProFile.Database.IoShareFolderPathOfClient, bakFileName);
-                        dataContext.ExecuteCommand(AppSettings.ProFile.Database.GetBackupSqlStringTmp(tempBakFilePathServer));
-                        System.IO.File.Copy(tempBakFilePathClient, tempBakFilePath, true);
-                        System.IO.File.Delete(tempBakFilePathClient);
+                        if (AppSettings.ProFile.Database.IsLocalInstance)
+                        {
+                            dataContext.ExecuteCommand(AppSettings.ProFile.Database.GetBackupSqlStringTmp(tempBakFilePath));
+                        }
+                        else
+                        {
+                            string bakFileName = System.IO.Path.GetFileName(tempBakFilePath);
+                            string tempBakFilePathServer = System.IO.Path.Combine(AppSettings.ProFile.Database.IoShareFolderPathOfServer, bakFileName);
+                            string tempBakFilePathClient = System.IO.Path.Combine(AppSettings.ProFile.Database.IoShareFolderPathOfClient, bakFileName);
+                            dataContext.ExecuteCommand(AppSettings.ProFile.Database.GetBackupSqlStringTmp(tempBakFilePathServer));
+                            System.IO.File.Copy(tempBakFilePathClient, tempBakFilePath, true);
+                            System.IO.File.Delete(tempBakFilePathClient);
+                        }
                     }
                 }
-                // The temp database is dropped only after its backup has been copied out.
-                DeleteDatabaseTmp();
+                finally
+                {
+                    // The temp database is dropped after its backup has been copied out, or on a failure.
+                    DeleteDatabaseTmp();
+                }
                 System.IO.File.Copy(AppSettings.ProFilePath, tempProFilePath, true);
 
                 string[] filePathArray = new string[] { tempBakFilePath, tempXmlFilePath, tempProFilePath };
@@ -668,14 +674,20 @@ namespace Ixvilix.Construction.MaterialDM
                     UpdateDatabase(AppSettings.ProFile.Database.DatabaseNameTmp, info.DBVersion);
 
                     AppDataContext dataContextForRead = new AppDataContext();
-                    dataContextForRead.BeginTransaction();
-                    // The delete and insert into the main database commit together, so a failure
-                    // part way leaves the folder's previous data in place.
-                    ReadFromTmp(dataContextForRead, AppSettings.ProFile.Database.TargetFolderID, true, true);
-                    dataContextForRead.CommitTransaction();
-                    dataContextForRead.Dispose();
+                    try
+                    {
+                        dataContextForRead.BeginTransaction();
+                        // The delete and insert into the main database commit together, so a failure
+                        // part way leaves the folder's previous data in place.
+                        ReadFromTmp(dataContextForRead, AppSettings.ProFile.Database.TargetFolderID, true, true);
+                        dataContextForRead.CommitTransaction();
+                    }
+                    finally
+                    {
+                        dataContextForRead.Dispose();
 
-                    DeleteDatabaseTmp();
+                        DeleteDatabaseTmp();
+                    }
                 }
             }
 
@@ -724,27 +736,33 @@ namespace Ixvilix.Construction.MaterialDM
         /// </summary>
         public static SysFolder CreateFolder(string folderName, int sourceFolderID, bool withFileData)
         {
-            // The temp database is created before the transaction is opened and dropped after the
-            // commit.
+            // The temp database is created before the transaction is opened and dropped once it
+            // ends, committed or not.
             CreateDatabaseTmp();
 
             AppDataContext dataContext = new AppDataContext();
-            dataContext.BeginTransaction();
-
             SysFolder sysFolder = new SysFolder();
-            sysFolder.FolderName = folderName;
-            dataContext.Table.SysFolder.InsertOnSubmit(sysFolder);
-            // SubmitChanges assigns the new FolderID before ReadFromTmp uses it. The insert and
-            // both copies share one transaction.
-            dataContext.SubmitChanges();
+            try
+            {
+                dataContext.BeginTransaction();
 
-            WriteToTmp(dataContext, sourceFolderID, true, withFileData);
-            ReadFromTmp(dataContext, sysFolder.FolderID, true, withFileData);
+                sysFolder.FolderName = folderName;
+                dataContext.Table.SysFolder.InsertOnSubmit(sysFolder);
+                // SubmitChanges assigns the new FolderID before ReadFromTmp uses it. The insert and
+                // both copies share one transaction.
+                dataContext.SubmitChanges();
 
-            dataContext.CommitTransaction();
-            dataContext.Dispose();
+                WriteToTmp(dataContext, sourceFolderID, true, withFileData);
+                ReadFromTmp(dataContext, sysFolder.FolderID, true, withFileData);
 
-            DeleteDatabaseTmp();
+                dataContext.CommitTransaction();
+            }
+            finally
+            {
+                dataContext.Dispose();
+
+                DeleteDatabaseTmp();
+            }
 
             return sysFolder;
         }
