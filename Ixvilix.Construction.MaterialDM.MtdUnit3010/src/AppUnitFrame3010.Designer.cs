@@ -3,7 +3,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
   partial class AppUnitFrame3010
   {
     private System.ComponentModel.IContainer components;
-    private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel1;
+    private Ixvilix.Construction.Windows.Controls.SfcLabel sfcLabel1;
     private Ixvilix.Construction.Windows.Controls.SfcTextBox txtFolderName;
     private Ixvilix.Construction.Windows.Controls.SfcButton btnMasterNew;
     private Ixvilix.Construction.Windows.Controls.SfcButton btnMasterDelete;
@@ -24,7 +24,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
     private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AppUnitFrame3010));
-      this.selriniaLabel1 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+      this.sfcLabel1 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
       this.txtFolderName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
       this.btnMasterNew = new Ixvilix.Construction.Windows.Controls.SfcButton();
       this.btnMasterDelete = new Ixvilix.Construction.Windows.Controls.SfcButton();
@@ -36,15 +36,15 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
       ((System.ComponentModel.ISupportInitialize)(this.sheMasterList)).BeginInit();
       this.SuspendLayout();
       // 
-      // selriniaLabel1
+      // sfcLabel1
       // 
-      this.selriniaLabel1.BackColor = System.Drawing.Color.RoyalBlue;
-      this.selriniaLabel1.ForeColor = System.Drawing.Color.White;
-      this.selriniaLabel1.Location = new System.Drawing.Point(4, 4);
-      this.selriniaLabel1.Name = "selriniaLabel1";
-      this.selriniaLabel1.Size = new System.Drawing.Size(96, 24);
-      this.selriniaLabel1.TabIndex = 0;
-      this.selriniaLabel1.Value = "データフォルダ";
+      this.sfcLabel1.BackColor = System.Drawing.Color.RoyalBlue;
+      this.sfcLabel1.ForeColor = System.Drawing.Color.White;
+      this.sfcLabel1.Location = new System.Drawing.Point(4, 4);
+      this.sfcLabel1.Name = "sfcLabel1";
+      this.sfcLabel1.Size = new System.Drawing.Size(96, 24);
+      this.sfcLabel1.TabIndex = 0;
+      this.sfcLabel1.Value = "データフォルダ";
       // 
       // txtFolderName
       // 
@@ -162,7 +162,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
       this.Controls.Add(this.btnMasterDelete);
       this.Controls.Add(this.btnMasterCopy);
       this.Controls.Add(this.btnMasterEdit);
-      this.Controls.Add(this.selriniaLabel1);
+      this.Controls.Add(this.sfcLabel1);
       this.Controls.Add(this.txtFolderName);
       this.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
       this.Name = "AppUnitFrame3010";

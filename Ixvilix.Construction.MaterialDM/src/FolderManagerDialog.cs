@@ -465,7 +465,7 @@ namespace Ixvilix.Construction.MaterialDM
     private SfcButton btnOK;
     private SfcLabel lblCreateMode;
     private SfcRadioGroup rdoCreateMode;
-    private SfcLabel selriniaLabel3;
+    private SfcLabel sfcLabel3;
     private SfcLabel lblMessage;
 
     /// <summary>使用中のリソースをすべてクリーンアップします。</summary>
@@ -498,7 +498,7 @@ namespace Ixvilix.Construction.MaterialDM
       this.lblCreateMode = new SfcLabel();
       this.btnCancel = new SfcButton();
       this.btnOK = new SfcButton();
-      this.selriniaLabel3 = new SfcLabel();
+      this.sfcLabel3 = new SfcLabel();
       this.lblMessage = new SfcLabel();
       ((System.ComponentModel.ISupportInitialize)(this.sheFolderList)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.txtFolderName)).BeginInit();
@@ -635,15 +635,15 @@ namespace Ixvilix.Construction.MaterialDM
       this.btnOK.Text = "OK";
       this.btnOK.UseVisualStyleBackColor = true;
       // 
-      // selriniaLabel3
+      // sfcLabel3
       // 
-      this.selriniaLabel3.BackColor = Color.Green;
-      this.selriniaLabel3.ForeColor = Color.White;
-      this.selriniaLabel3.Location = new Point(12, 12);
-      this.selriniaLabel3.Name = "selriniaLabel3";
-      this.selriniaLabel3.Size = new Size(104, 36);
-      this.selriniaLabel3.TabIndex = 0;
-      this.selriniaLabel3.Value = "操作モード選択";
+      this.sfcLabel3.BackColor = Color.Green;
+      this.sfcLabel3.ForeColor = Color.White;
+      this.sfcLabel3.Location = new Point(12, 12);
+      this.sfcLabel3.Name = "sfcLabel3";
+      this.sfcLabel3.Size = new Size(104, 36);
+      this.sfcLabel3.TabIndex = 0;
+      this.sfcLabel3.Value = "操作モード選択";
       // 
       // lblMessage
       // 
@@ -666,7 +666,7 @@ namespace Ixvilix.Construction.MaterialDM
       this.Controls.Add(this.lblCreateMode);
       this.Controls.Add(this.txtFolderName);
       this.Controls.Add(this.lblMessage);
-      this.Controls.Add(this.selriniaLabel3);
+      this.Controls.Add(this.sfcLabel3);
       this.Controls.Add(this.sheFolderList);
       this.Controls.Add(this.btnCancel);
       this.Controls.Add(this.btnOK);
