@@ -25,7 +25,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 		/// <summary>
 		/// 表示最初の１回であるか
 		/// </summary>
-		private bool _isShown = true;
+		private bool _isFirstEnter = true;
 
 		/// <summary>
 		/// 保存ボタンのスタイル
@@ -306,11 +306,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
 		private void Frame_Enter(object sender, EventArgs e)
 		{
-			if(_isShown)
+			if(_isFirstEnter)
 			{
 				// The flag is cleared before PerformClick so a later Enter does not reopen the
 				// dialog.
-				_isShown = false;
+				_isFirstEnter = false;
 
 				// 設定情報
 				bool dialogOpen = AppSettings.GetSysSettingsValue<int>("Screen", "StartupBaseDialog") == 1;

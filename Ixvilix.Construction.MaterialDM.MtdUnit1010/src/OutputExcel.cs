@@ -79,7 +79,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
         {
             // Only the Mincho choice changes fonts. Any other value, or null, leaves the template
             // fonts as they are.
-            if (fontType == (int)PrintFontType.Mincho &&
+            if (fontType == PrintFontType.Mincho &&
                 fontType != null)
             {
                 int countSheet = _excel.CountSheet;
@@ -91,11 +91,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                     var definitions = sheet.GetNamesDifinition();
 
                     //タイトルエリア以外を取得
-                    var cellDifinitions = definitions.Where(
+                    var cellDefinitions = definitions.Where(
                         row => row.Contains("TitleArea") == false).ToList();
 
                     //対象は全部フォント設定する
-                    foreach (var area in cellDifinitions)
+                    foreach (var area in cellDefinitions)
                     {
                         sheet[area].SetFont("ＭＳ 明朝");
                     }
@@ -1040,8 +1040,8 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                     // The rate block starts 11 columns into the sample's block, and the passage
                     // block starts 10 columns after that. For sample 2, the blocks start at
                     // columns 62, 73 and 83.
-                    int Records_SecondResidualMass = startColumnIndex + 11;
-                    int Records_ThirdResidualRate = Records_SecondResidualMass + 10;
+                    int startResidualRateData = startColumnIndex + 11;
+                    int startPassageRateData = startResidualRateData + 10;
 
                     //「ふるいにとどまる試料の質量」～「受け皿」
                     columnIndex = 0;
@@ -1063,35 +1063,35 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
                     //「ふるいにとどまる率」～「受け皿」
                     columnIndex = 0;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate075000;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate063000;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate053000;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate037500;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate031500;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate026500;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate019000;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate013200;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate009500;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate004750;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate002360;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRate001700;
-                    values[columnIndex++, Records_SecondResidualMass] = target.ResidualRateTray;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate075000;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate063000;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate053000;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate037500;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate031500;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate026500;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate019000;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate013200;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate009500;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate004750;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate002360;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRate001700;
+                    values[columnIndex++, startResidualRateData] = target.ResidualRateTray;
 
                     //「通過率」～「受け皿」
                     columnIndex = 0;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate075000;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate063000;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate053000;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate037500;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate031500;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate026500;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate019000;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate013200;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate009500;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate004750;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate002360;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRate001700;
-                    values[columnIndex++, Records_ThirdResidualRate] = target.PassageRateTray;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate075000;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate063000;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate053000;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate037500;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate031500;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate026500;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate019000;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate013200;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate009500;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate004750;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate002360;
+                    values[columnIndex++, startPassageRateData] = target.PassageRate001700;
+                    values[columnIndex++, startPassageRateData] = target.PassageRateTray;
                 }
 
                 //-------------------------------
@@ -1336,7 +1336,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             for (int index = 0; index < list.Count; index++)
             {
                 // Value-type elements are boxed here, one object per element.
-                objArray[index] = (object)list[index];
+                objArray[index] = list[index];
             }
 
             return objArray;

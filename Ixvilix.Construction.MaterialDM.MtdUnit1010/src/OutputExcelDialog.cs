@@ -478,14 +478,14 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             if (this.CheckValidity() == DialogResult.Cancel) return;
 
             //既定の出力ファイルパスを取得します。
-            string templatePath = System.IO.Path.Combine(_outputFolderPath, _outputFileName);
+            string defaultOutputPath = System.IO.Path.Combine(_outputFolderPath, _outputFileName);
 
             //出力対象のパス取得の為の設定を行います。
             string defaultExtension = "xlsx";
             string filter = "Excel 2007 ブック (*.xlsx)|*.xlsx|全てのファイル (*.*)|*.*";
 
             //Excel ファイルの名前を決める
-            string outputPath = SfcFile.SaveDialog(templatePath, defaultExtension, filter, true);
+            string outputPath = SfcFile.SaveDialog(defaultOutputPath, defaultExtension, filter, true);
             // A null path means the save dialog was cancelled, so nothing is copied or written.
             if (outputPath == null)
             {
@@ -497,13 +497,13 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             _outputFileName = System.IO.Path.GetFileName(outputPath);
 
             //出力対象のパスにテンプレートファイルをコピーします。
-            string workbookFilePath2 = System.IO.Path.Combine(SfcAssemblyInfo.EntryAssembly.FolderPath, AppSettings.ProFile.Excel.TemplateFileName10);
+            string templateFilePath = System.IO.Path.Combine(SfcAssemblyInfo.EntryAssembly.FolderPath, AppSettings.ProFile.Excel.TemplateFileName10);
 
             try
             {
                 // The template is copied over any existing file. Any failure, such as the file
                 // being open in Excel, shows the message and stops before anything is written.
-                System.IO.File.Copy(workbookFilePath2, outputPath, true);
+                System.IO.File.Copy(templateFilePath, outputPath, true);
             }
             catch
             {

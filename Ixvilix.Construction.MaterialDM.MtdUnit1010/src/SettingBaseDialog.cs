@@ -500,21 +500,21 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                     SaveScreen();
                     _dataStore.CommitPageEdit();
 
-                    Calculation calculater;
+                    Calculation calculation;
                     // Only a change of sieve output style or density decimal length triggers a
                     // recalculation, and then for every page. The 9.5 mm and 1.18 mm sieve choices
                     // do not.
                     foreach (StoreTrnMtrPage pageStore in _dataStore.Pages)
                     {
-                        calculater = new Calculation(_dataStore);
+                        calculation = new Calculation(_dataStore);
 
                         if (_needReCalc010)
                         {
-                            calculater.Mtr0100_AllPassageRate(pageStore.TrnMtrPage.PageID);
+                            calculation.Mtr0100_AllPassageRate(pageStore.TrnMtrPage.PageID);
                         }
                         if (_needReCalc020)
                         {
-                            calculater.Mtr0200_AllDensity(pageStore.TrnMtrPage.PageID);
+                            calculation.Mtr0200_AllDensity(pageStore.TrnMtrPage.PageID);
                         }
                     }
                     Cursor = Cursors.Default;

@@ -621,15 +621,15 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 			}
 
 			// Null counts as the average, as in SetGraphBoxString.
-			int tvv = targetIndex ?? -1;
+			int sampleIndex = targetIndex ?? -1;
 
-			decimal[] toLog = SieveSize.Log;
+			decimal[] sieveLog = SieveSize.Log;
 
 			// There is one slot per graph point, in Items order, 53 first and 0.075 last; the tray
-			// has no point. SieveSize.Log must use the same order, because toLog[i] gives the X of
+			// has no point. SieveSize.Log must use the same order, because sieveLog[i] gives the X of
 			// point i.
 			decimal?[] passageRate = new decimal?[14];
-			if (tvv == -1)
+			if (sampleIndex == -1)
 			{
 				TrnMtr0100 mtr0100 = _usingPages[_curPageIndex].TrnMtr0100;
 				int p = 0;
@@ -651,7 +651,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 			else
 			{
 				// This uses the same list-position lookup as SetGraphBoxString.
-				TrnMtr0110 trnMtr0110 = _usingPages[_curPageIndex].TrnMtr0110[tvv];
+				TrnMtr0110 trnMtr0110 = _usingPages[_curPageIndex].TrnMtr0110[sampleIndex];
 				int p = 0;
 				passageRate[p++] = trnMtr0110.PassageRate053000;
 				passageRate[p++] = trnMtr0110.PassageRate037500;
@@ -686,7 +686,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 				else
 				{
 					PointF p = PointF.Empty;
-					p.X = (float)toLog[i];
+					p.X = (float)sieveLog[i];
 					p.Y = (float)passageRate[i].Value;
 					p = gphGrading.Graphics.DefaultCoordInfo.ConvertToPagePoint(p);
 					// Page coordinates are truncated to whole pixels.
@@ -697,12 +697,12 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
 		private void UpdateAdditionValue(GraphPointMoveType moveType, int? targetIndex)
 		{
-			int tvv = targetIndex ?? -1;
+			int sampleIndex = targetIndex ?? -1;
 
 			//変更先のデータ
 			TrnMtr0100 mt0100 = null;
 			TrnMtr0110 mt0110 = null;
-			if (tvv == -1)
+			if (sampleIndex == -1)
 			{
 				mt0100 = _usingPages[_curPageIndex].TrnMtr0100;
 				switch (this.gphGrading.ActivePointIndex)
@@ -729,7 +729,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 			{
 				// This uses the same list-position lookup as SetGraphBoxString, so the sample
 				// edited here is the one drawn there.
-				mt0110 = _usingPages[_curPageIndex].TrnMtr0110[tvv];
+				mt0110 = _usingPages[_curPageIndex].TrnMtr0110[sampleIndex];
 				switch (this.gphGrading.ActivePointIndex)
 				{
 					case (int)SieveSize.Index._53: if (mt0110.PassageRate053000 == null) return; break;
@@ -758,7 +758,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 						decimal addVal = 0.50m;
 						addVal *= moveType == GraphPointMoveType.PlusY ? 1 : -1;
 
-						if (tvv == -1) //平均
+						if (sampleIndex == -1) //平均
 						{
 							switch (this.gphGrading.ActivePointIndex)
 							{
@@ -807,7 +807,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 						// the 0 to 100 band, so only p.Y is stored. The cast keeps the fraction
 						// the pixel conversion yields, to float precision.
 						PointF p = this.gphGrading.Graphics.DefaultCoordInfo.ConvertToDrawPoint(this.gphGrading.ActivePoint.Location);
-						if (tvv == -1)
+						if (sampleIndex == -1)
 						{
 							switch (this.gphGrading.ActivePointIndex)
 							{
@@ -858,7 +858,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 			// The edited value is applied first, through RevMtr0100_AvgPassageRate for the average
 			// or RevMtr0100_PassageRate for one sample. Mtr0100_AllPassageRate then recalculates
 			// the page. sfcControl_ValueModified keeps the same order.
-			if (tvv == -1) //平均
+			if (sampleIndex == -1) //平均
 			{
 				//質量
 				Calculation.RevMtr0100_AvgPassageRate(page.PageID, this.gphGrading.ActivePointIndex);
@@ -866,7 +866,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 			else
 			{
 				//代入値
-				Calculation.RevMtr0100_PassageRate(page.PageID, tvv, this.gphGrading.ActivePointIndex);
+				Calculation.RevMtr0100_PassageRate(page.PageID, sampleIndex, this.gphGrading.ActivePointIndex);
 			}
 
 			//再計算
@@ -989,8 +989,8 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 					{
 						// Average cells have no sample suffix, so only the sheet row, read as the
 						// sieve index, identifies which average was edited.
-						int colIndex = this.sheGrading.ActivePosition.Row;
-						Calculation.RevMtr0100_AvgPassageRate(page.PageID, colIndex);
+						int sieveIndex = this.sheGrading.ActivePosition.Row;
+						Calculation.RevMtr0100_AvgPassageRate(page.PageID, sieveIndex);
 					}
 				}
 				//再計算
@@ -1109,15 +1109,15 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
 				// These are the key columns and related-record members of the rows, passed to
 				// CopyEntity with each pair.
-				string[] of = { "FolderID", "FileID", "PageID", "RowIndex", "TrnMtrPage", "TrnMtr0100", "TrnMtr0110" };
+				string[] ignoreMemberNames = { "FolderID", "FileID", "PageID", "RowIndex", "TrnMtrPage", "TrnMtr0100", "TrnMtr0110" };
 
 				//TrnMtr0100：試験値
-				SfcDataContext<MaterialDM_DBDataContext>.CopyEntity<TrnMtr0100>(fromPage.TrnMtr0100, toPage.TrnMtr0100, of);
+				SfcDataContext<MaterialDM_DBDataContext>.CopyEntity<TrnMtr0100>(fromPage.TrnMtr0100, toPage.TrnMtr0100, ignoreMemberNames);
 
 				//TrnMtr0110：物理値
 				for (int i = 0; i < toPage.TrnMtr0110.Count; i++)
 				{
-					SfcDataContext<MaterialDM_DBDataContext>.CopyEntity<TrnMtr0110>(fromPage.TrnMtr0110[i], toPage.TrnMtr0110[i], of);
+					SfcDataContext<MaterialDM_DBDataContext>.CopyEntity<TrnMtr0110>(fromPage.TrnMtr0110[i], toPage.TrnMtr0110[i], ignoreMemberNames);
 				}
 				//Store to 画面
 				LoadScreen();

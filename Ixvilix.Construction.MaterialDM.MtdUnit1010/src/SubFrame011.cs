@@ -937,7 +937,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                     SaveScreen();
 
                     // コピー先
-                    StoreTrnMtrPage pageDist = _usingPages[_curPageIndex];
+                    StoreTrnMtrPage pageDest = _usingPages[_curPageIndex];
                     // コピー元
                     StoreTrnMtrPage pageSrc = _usingPages.Single(row => (row.TrnMtrPage.PageID == dataInfo.SourcePageID));
 
@@ -945,13 +945,13 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                     // FolderID, FileID, PageID and RowIndex and only data fields are copied.
                     string[] ignoreMemberNames = new string[] { "FolderID", "FileID", "PageID", "RowIndex", "TrnMtrPage", "TrnMtr0100", "TrnMtr0110" };
 
-                    SfcDataContext<MaterialDM_DBDataContext>.CopyEntity(pageSrc.TrnMtr0100, pageDist.TrnMtr0100, ignoreMemberNames);
+                    SfcDataContext<MaterialDM_DBDataContext>.CopyEntity(pageSrc.TrnMtr0100, pageDest.TrnMtr0100, ignoreMemberNames);
 
                     // Rows are paired by position, so the source needs at least as many TrnMtr0110
                     // rows as the destination.
-                    for (int rowcnt = 0; rowcnt < pageDist.TrnMtr0110.Count; rowcnt++)
+                    for (int rowcnt = 0; rowcnt < pageDest.TrnMtr0110.Count; rowcnt++)
                     {
-                        SfcDataContext<MaterialDM_DBDataContext>.CopyEntity(pageSrc.TrnMtr0110[rowcnt], pageDist.TrnMtr0110[rowcnt], ignoreMemberNames);
+                        SfcDataContext<MaterialDM_DBDataContext>.CopyEntity(pageSrc.TrnMtr0110[rowcnt], pageDest.TrnMtr0110[rowcnt], ignoreMemberNames);
                     }
 
                     LoadScreen();
@@ -1230,35 +1230,35 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             }
 
 
-            decimal[] grading = SieveSize2.Log;
+            decimal[] sieveLog = SieveSize2.Log;
 
             // The 19 slots follow FreeSize order, index 0 being D106000Log and 18 being
             // D000075Log. This must match the order of gphGrading.Items and of SieveSize2.Log, or
             // points land on the wrong sieve.
             decimal?[] passage = new decimal?[19];
 
-            TrnMtr0110 sheetM = (TrnMtr0110)_usingPages[_curPageIndex].TrnMtr0110[0];
+            TrnMtr0110 mtr0110 = _usingPages[_curPageIndex].TrnMtr0110[0];
 
             int i = 0;
-            passage[i++] = sheetM.PassageRate106000;
-            passage[i++] = sheetM.PassageRate075000;
-            passage[i++] = sheetM.PassageRate063000;
-            passage[i++] = sheetM.PassageRate053000;
-            passage[i++] = sheetM.PassageRate037500;
-            passage[i++] = sheetM.PassageRate031500;
-            passage[i++] = sheetM.PassageRate026500;
-            passage[i++] = sheetM.PassageRate019000;
-            passage[i++] = sheetM.PassageRate016000;
-            passage[i++] = sheetM.PassageRate013200;
-            passage[i++] = sheetM.PassageRate009500;
-            passage[i++] = sheetM.PassageRate004750;
-            passage[i++] = sheetM.PassageRate002360;
-            passage[i++] = sheetM.PassageRate001180;
-            passage[i++] = sheetM.PassageRate000600;
-            passage[i++] = sheetM.PassageRate000425;
-            passage[i++] = sheetM.PassageRate000300;
-            passage[i++] = sheetM.PassageRate000150;
-            passage[i++] = sheetM.PassageRate000075;
+            passage[i++] = mtr0110.PassageRate106000;
+            passage[i++] = mtr0110.PassageRate075000;
+            passage[i++] = mtr0110.PassageRate063000;
+            passage[i++] = mtr0110.PassageRate053000;
+            passage[i++] = mtr0110.PassageRate037500;
+            passage[i++] = mtr0110.PassageRate031500;
+            passage[i++] = mtr0110.PassageRate026500;
+            passage[i++] = mtr0110.PassageRate019000;
+            passage[i++] = mtr0110.PassageRate016000;
+            passage[i++] = mtr0110.PassageRate013200;
+            passage[i++] = mtr0110.PassageRate009500;
+            passage[i++] = mtr0110.PassageRate004750;
+            passage[i++] = mtr0110.PassageRate002360;
+            passage[i++] = mtr0110.PassageRate001180;
+            passage[i++] = mtr0110.PassageRate000600;
+            passage[i++] = mtr0110.PassageRate000425;
+            passage[i++] = mtr0110.PassageRate000300;
+            passage[i++] = mtr0110.PassageRate000150;
+            passage[i++] = mtr0110.PassageRate000075;
 
 
             for (i = 0; i < passage.Length; i++)
@@ -1280,7 +1280,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                 }
 
                 PointF centerPoint = PointF.Empty;
-                centerPoint.X = (float)grading[i];
+                centerPoint.X = (float)sieveLog[i];
                 centerPoint.Y = (float)passage[i];
 
                 // Value to pixel through the mapping set in the constructor. A passage rate of 25
@@ -1309,7 +1309,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
         {
             // If the active sieve has no passage rate, the method returns before any change or
             // recalculation, so there is nothing to step or drag.
-            TrnMtr0110 m = (TrnMtr0110)this._usingPages[_curPageIndex].TrnMtr0110[0];
+            TrnMtr0110 m = this._usingPages[_curPageIndex].TrnMtr0110[0];
 
             switch (gphGrading.ActivePointIndex)
             {

@@ -85,7 +85,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
             foreach (var tcellKey in tcellKeys)
             {
-                var editor = (NumberEditor)((MultiRowSheet)sheDensity)[0, tcellKey].Editor;
+                var editor = (NumberEditor)sheDensity[0, tcellKey].Editor;
                 var nf = editor.DisplayFormat;
                 editor.DisplayFormat = new NumberFormat(
                     dispformat
@@ -96,12 +96,12 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                     , nf.Zero
                     , nf.Null);
 
-                ((MultiRowSheet)sheDensity)[0, tcellKey].Editor = editor;
+                sheDensity[0, tcellKey].Editor = editor;
             }
 
             // 逆算時に変更するEditorをキャストして保存しておく。
-            _revCellDensityEditor = (NumberEditor)((MultiRowSheet)sheDensity)[0, "ApparentDensity_00"].Editor;
-            _revCellWaterEditor = (NumberEditor)((MultiRowSheet)sheDensity)[0, "WaterAbsorptionRate_00"].Editor;
+            _revCellDensityEditor = (NumberEditor)sheDensity[0, "ApparentDensity_00"].Editor;
+            _revCellWaterEditor = (NumberEditor)sheDensity[0, "WaterAbsorptionRate_00"].Editor;
         }
         #endregion
 
@@ -142,18 +142,18 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             {
                 var iStr = SfcConvert.ToString(i, "00");
 
-                ((MultiRowSheet)sheDensity)[0, "ApparentDensity_" + iStr].BackColor = revCalcColor;
-                ((MultiRowSheet)sheDensity)[0, "ApparentDensity_" + iStr].Editor = _revCellDensityEditor;
+                sheDensity[0, "ApparentDensity_" + iStr].BackColor = revCalcColor;
+                sheDensity[0, "ApparentDensity_" + iStr].Editor = _revCellDensityEditor;
 
-                ((MultiRowSheet)sheDensity)[0, "WaterAbsorptionRate_" + iStr].BackColor = revCalcColor;
-                ((MultiRowSheet)sheDensity)[0, "WaterAbsorptionRate_" + iStr].Editor = _revCellWaterEditor;
+                sheDensity[0, "WaterAbsorptionRate_" + iStr].BackColor = revCalcColor;
+                sheDensity[0, "WaterAbsorptionRate_" + iStr].Editor = _revCellWaterEditor;
             }
 
-            ((MultiRowSheet)sheDensity)[0, "AvgApparentDensity"].BackColor = revCalcColor;
-            ((MultiRowSheet)sheDensity)[0, "AvgApparentDensity"].Editor = _revCellDensityEditor;
+            sheDensity[0, "AvgApparentDensity"].BackColor = revCalcColor;
+            sheDensity[0, "AvgApparentDensity"].Editor = _revCellDensityEditor;
 
-            ((MultiRowSheet)sheDensity)[0, "AvgWaterAbsorptionRate"].BackColor = revCalcColor;
-            ((MultiRowSheet)sheDensity)[0, "AvgWaterAbsorptionRate"].Editor = _revCellWaterEditor;
+            sheDensity[0, "AvgWaterAbsorptionRate"].BackColor = revCalcColor;
+            sheDensity[0, "AvgWaterAbsorptionRate"].Editor = _revCellWaterEditor;
 
             // 編集不可のセルのEditorおよびBackColorを再設定するとカーソル位置が左上に飛ぶので、カーソルを戻しておく。
             var ack = sheDensity.ActiveCellKey;
@@ -495,11 +495,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
         }
 
         /// <summary>
-        /// 密度表示シートのセル名から addres を取得
+        /// 密度表示シートのセル名から cellIndex を取得
         /// </summary>
         private int GetSheetCellIndex(string cellKey)
         {
-            int addres = -1;
+            int cellIndex = -1;
             if (cellKey != null)
             {
                 // For example, "ApparentDensity_01" gives 1. A key without '_' (such as
@@ -511,11 +511,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                     int temp;
                     if (int.TryParse(iStr, out temp))
                     {
-                        addres = temp;
+                        cellIndex = temp;
                     }
                 }
             }
-            return addres;
+            return cellIndex;
         }
 
         /// <summary>
@@ -621,7 +621,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                 var calculation = new Calculation(_dataStore);
                 if (AppSettings.CalculationMode == CalculationMode.Reverse)
                 {
-                    var ackName = ((MultiRowSheet)sheDensity).ActiveCellKey;
+                    var ackName = sheDensity.ActiveCellKey;
                     // StartsWith matches only the per-sample cells here, because the average and
                     // difference keys begin with "Avg" and "Diff". The averages are handled by the
                     // branches below.
@@ -784,7 +784,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             int sampleIndex;
             string msIndex;
 
-            string ackName = ((MultiRowSheet)sheDensity).ActiveCellKey;
+            string ackName = sheDensity.ActiveCellKey;
             if (e.MoveStatus == GrapeCity.Win.ElTabelle.MoveStatus.Down)
             {
                 // Down from the last input row or a result row of a sample goes to the first input
@@ -804,8 +804,8 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                         // page type 1, FineFlaskNo for page type 2.
                         switch (trnMtrPage.UsingFlag0200)
                         {
-                            case 1: ((MultiRowSheet)sheDensity).ActiveCellKey = "CoarseSampleCaseMass_" + msIndex; break;
-                            case 2: ((MultiRowSheet)sheDensity).ActiveCellKey = "FineFlaskNo_" + msIndex; break;
+                            case 1: sheDensity.ActiveCellKey = "CoarseSampleCaseMass_" + msIndex; break;
+                            case 2: sheDensity.ActiveCellKey = "FineFlaskNo_" + msIndex; break;
                         }
 
                         // Cancelling stops the sheet's own move, so the ActiveCellKey set above
@@ -818,8 +818,8 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                 {
                     switch (trnMtrPage.UsingFlag0200)
                     {
-                        case 1: ((MultiRowSheet)sheDensity).ActiveCellKey = "CoarseSampleCaseMass_00"; break;
-                        case 2: ((MultiRowSheet)sheDensity).ActiveCellKey = "FineFlaskNo_00"; break;
+                        case 1: sheDensity.ActiveCellKey = "CoarseSampleCaseMass_00"; break;
+                        case 2: sheDensity.ActiveCellKey = "FineFlaskNo_00"; break;
                     }
 
                     e.Cancel = true;
@@ -842,7 +842,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                         sampleIndex = (sampleIndex + sampleCount - 1) % sampleCount;
                         msIndex = SfcConvert.ToString(sampleIndex, "00");
 
-                        ((MultiRowSheet)sheDensity).ActiveCellKey = "DrySampleMass_" + msIndex;
+                        sheDensity.ActiveCellKey = "DrySampleMass_" + msIndex;
 
                         e.Cancel = true;
                         return;
@@ -855,7 +855,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                     if (sampleIndex != -1)
                     {
                         msIndex = SfcConvert.ToString(sampleIndex, "00");
-                        ((MultiRowSheet)sheDensity).ActiveCellKey = "DrySampleMass_" + msIndex;
+                        sheDensity.ActiveCellKey = "DrySampleMass_" + msIndex;
 
                         e.Cancel = true;
                         return;
@@ -863,7 +863,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                 }
                 else if (ackName.StartsWith("AvgBulkDensity") || ackName.StartsWith("AvgApparentDensity") || ackName.StartsWith("AvgWaterAbsorptionRate") || ackName.StartsWith("CalcDensity"))
                 {
-                    ((MultiRowSheet)sheDensity).ActiveCellKey = "DrySampleMass_01";
+                    sheDensity.ActiveCellKey = "DrySampleMass_01";
 
                     e.Cancel = true;
                 }

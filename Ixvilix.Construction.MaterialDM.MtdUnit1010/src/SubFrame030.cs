@@ -67,15 +67,15 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
         public void SetRecalcFrame()
         {
             // 計算モードに応じて、再計算セルの設定を更新
-            Color readOnlyColor;
+            Color revCellBackColor;
             if (AppSettings.CalculationMode == CalculationMode.Reverse)
             {
-                readOnlyColor = AppColors.RevCalc;
+                revCellBackColor = AppColors.RevCalc;
                 _revCellEditor.ReadOnly = false;
             }
             else
             {
-                readOnlyColor = AppColors.ReadOnly;
+                revCellBackColor = AppColors.ReadOnly;
                 _revCellEditor.ReadOnly = true;
             }
 
@@ -89,8 +89,8 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                 for (int rowIndex = 0; rowIndex < rowCount; rowIndex++)
                 {
                     string strIndex = SfcConvert.ToString(rowIndex, "00");
-                    sheTest[0, "PassageRate" + item + "_" + strIndex].BackColor = readOnlyColor;
-                    sheTest[0, "PassageRate" + item + "_" + strIndex].Editor = (GridEditor)_revCellEditor;
+                    sheTest[0, "PassageRate" + item + "_" + strIndex].BackColor = revCellBackColor;
+                    sheTest[0, "PassageRate" + item + "_" + strIndex].Editor = _revCellEditor;
                 }
             }
 

@@ -123,7 +123,7 @@ namespace Ixvilix.Construction.MaterialDM
             targetFile.CategoryName = (string)this.cboNewCategoryName.Value;
             targetFile.GroupName = (string)this.cboNewGroupName.Value;
             // 他のプロパティの初期値設定（ダイアログ操作できないコントロールのみ
-            targetFile.SettingStatus = (int)SettingStatus.Default;
+            targetFile.SettingStatus = SettingStatus.Default;
             targetFile.CompanyName = AppSettings.GetSysSettingsValue<string>("DefaultValue", "CompanyName");
             targetFile.PlantName = AppSettings.GetSysSettingsValue<string>("DefaultValue", "PlantName");
             targetFile.SieveTestOutputStyle = AppSettings.GetSysSettingsValue<int>("DefaultValue", "SieveTestOutputStyle");
