@@ -230,7 +230,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
         /// <summary>Excel出力用のグラフ見本の図を取得します。</summary>
         public static Image GetExcelGraphImage(int graphImageID)
         {
-            Image appendImage = null;
+            Image graphImage = null;
 
             // 埋め込みリソースから該当するファイル名を取得
             string manifestFileName = (typeof(AppSettings).Namespace + ".Resources.");
@@ -245,11 +245,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
             {
                 // Returns null if the resource is not embedded, and new Bitmap then throws.
                 var manifestFile = Assembly.GetExecutingAssembly().GetManifestResourceStream(manifestFileName);
-                appendImage = new Bitmap(manifestFile);
+                graphImage = new Bitmap(manifestFile);
             }
 
             // 図の情報を返します。
-            return appendImage;
+            return graphImage;
         }
     }
 }

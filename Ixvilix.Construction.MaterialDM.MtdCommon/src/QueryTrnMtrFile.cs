@@ -111,11 +111,10 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon {
         /// <returns></returns>
         public static List<string> GetCategoryNameList(AppDataContext dataContext) {
             List<string> retList = null;
-            // This filters on FolderID != 0, not on the target folder, so the list spans every
-            // stored folder and can name categories that ToList returns nothing for in the current
-            // folder.
+            // This leaves out only the master folder, so the list spans every stored folder and
+            // can name categories that ToList returns nothing for in the current folder.
             var query = from item in dataContext.Table.TrnMtrFile
-                        where (item.FolderID != 0)
+                        where (item.FolderID != AppConstants.DefaultMasterFolderID)
                            && (item.CategoryName != null)
                         group item by item.CategoryName into itemG
                         orderby itemG.Key
@@ -147,7 +146,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon {
             // Like the category list, this is not limited to the target folder; a null
             // categoryName lists the group names across all categories.
             var query = from item in dataContext.Table.TrnMtrFile
-                        where (item.FolderID != 0)
+                        where (item.FolderID != AppConstants.DefaultMasterFolderID)
                            && (item.GroupName != null)
                         select item;
             // A null categoryName means no category filter; a non-null one narrows the list before

@@ -372,12 +372,12 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
             {
                 allID.Add(this._deleteEditPages.Max(row => row.TrnMtrPage.PageID));
             }
-            int newPageID = allID.Max();
+            int maxPageID = allID.Max();
             // Every list and the highest page ID already deleted are checked, so a new page never
             // reuses an ID, even one dropped in this session but not yet removed from the
             // database. The caller must have given a file ID, or Value throws. Example: saved
             // pages up to 7, an edit insert of 9 and a deleted 12 give 13.
-            return new StoreTrnMtrPage(this._targetFileID.Value, (newPageID + 1));
+            return new StoreTrnMtrPage(this._targetFileID.Value, (maxPageID + 1));
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon {
             this.TrnMtr0310 = new List<TrnMtr0310>();
 
             // Every UsingFlag starts at 0 and SortNo at 1 for a new page.
-            var tdSource = new TrnMtrPage() {
+            var tdPage = new TrnMtrPage() {
                 FolderID    = AppSettings.ProFile.Database.TargetFolderID,
                 FileID      = fileID,
                 PageID      = pageID,
@@ -46,7 +46,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon {
                 UsingFlag0200 = 0,
                 UsingFlag0300 = 0,
             };
-            this.TrnMtrPage = tdSource;
+            this.TrnMtrPage = tdPage;
 
             var tdH0010 = new TrnMtr0010() {
                 FolderID    = AppSettings.ProFile.Database.TargetFolderID,

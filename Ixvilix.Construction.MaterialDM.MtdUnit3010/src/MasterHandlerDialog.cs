@@ -446,10 +446,10 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit3010
                     AppDataContext db = new AppDataContext();
                     // This check uses its own short-lived context, separate from the one
                     // SaveScreen opens later.
-                    MstMaterial instGrading = QueryMstMaterial.Single(txtMaterialID.Value, db);
+                    MstMaterial existingMaterial = QueryMstMaterial.Single(txtMaterialID.Value, db);
                     //データコンテキスト破棄
                     db.Dispose();
-                    if (instGrading != null)
+                    if (existingMaterial != null)
                     {
                         SfcMessageBox.Show("材料コードが重複しています。", SfcMessageBoxStyle.ExclamationOK);
                         result = DialogResult.Cancel;

@@ -77,7 +77,7 @@ namespace Ixvilix.Construction.MaterialDM
 			if (targetFolderID == null)
 			{
 				SysFolder sysFolder = mstDC.Table.SysFolder
-				                           .Where(item => item.FolderID > 0)
+				                           .Where(item => item.FolderID > AppConstants.DefaultMasterFolderID)
 				                           .OrderByDescending(item => item.FolderID)
 				                           .FirstOrDefault();
 				if (sysFolder != null)
@@ -87,7 +87,7 @@ namespace Ixvilix.Construction.MaterialDM
 			}
 			if (targetFolderID == null)
 			{
-				SysFolder sysFolder = DBManagerDialog.CreateFolder(folderName: "データフォルダ", sourceFolderID: 0, withFileData: false);
+				SysFolder sysFolder = DBManagerDialog.CreateFolder(folderName: AppConstants.DefaultFolderName, sourceFolderID: AppConstants.DefaultMasterFolderID, withFileData: false);
 				if (sysFolder != null)
 				{
 					targetFolderID = sysFolder.FolderID;

@@ -250,7 +250,7 @@ namespace Ixvilix.Construction.MaterialDM
                 string folderPath = AppSettings.ProFile.Database.BackupFolderPath;
                 // Gives BackupFolderPath\<DatabaseName>.zdb. Automatic backups instead use
                 // <DatabaseName>_yyyyMMdd_Auto.zdb in the same folder.
-                string fileName = AppSettings.ProFile.Database.DatabaseName + ".zdb";
+                string fileName = AppSettings.ProFile.Database.DatabaseName + AppConstants.BackupFileExtension;
                 return System.IO.Path.Combine(folderPath, fileName);
             }
         }
@@ -773,8 +773,8 @@ namespace Ixvilix.Construction.MaterialDM
         /// </summary>
         public static void WriteToTmp(AppDataContext dataContext, int folderID, bool incMaster, bool incFile, int? fileID = null)
         {
-            string srcDBName = AppSettings.ProFile.Database.DatabaseName + ".dbo.";
-            string desDBName = AppSettings.ProFile.Database.DatabaseNameTmp + ".dbo.";
+            string mainDBName = AppSettings.ProFile.Database.DatabaseName + ".dbo.";
+            string tmpDBName = AppSettings.ProFile.Database.DatabaseNameTmp + ".dbo.";
 
             string fiD = SfcConvert.ToString(folderID);
             string fiD_FileID = SfcSqlString.ConvertSQL(fileID);
@@ -784,22 +784,22 @@ namespace Ixvilix.Construction.MaterialDM
             // The temp SysFolder and SysSettings tables are cleared so that only the source
             // folder's row is present after the copy.
             sql = string.Empty;
-            sql = sql + "DELETE FROM " + desDBName + "SysFolder ";
+            sql = sql + "DELETE FROM " + tmpDBName + "SysFolder ";
             dataContext.ExecuteCommand(sql);
-            sql = sql + "DELETE FROM " + desDBName + "SysSettings ";
+            sql = sql + "DELETE FROM " + tmpDBName + "SysSettings ";
             dataContext.ExecuteCommand(sql);
 
             sql = string.Empty;
-            sql = sql + "INSERT INTO " + desDBName + "SysFolder ";
-            sql = sql + "SELECT * FROM " + srcDBName + "SysFolder ";
+            sql = sql + "INSERT INTO " + tmpDBName + "SysFolder ";
+            sql = sql + "SELECT * FROM " + mainDBName + "SysFolder ";
             sql = sql + "WHERE FolderID = " + fiD + " ";
             dataContext.ExecuteCommand(sql);
 
             if (incMaster) foreach (string mstTableName in AppConstants.MstTableNames)
                 {
                     sql = string.Empty;
-                    sql = sql + "INSERT INTO " + desDBName + mstTableName + " ";
-                    sql = sql + "SELECT * FROM " + srcDBName + mstTableName + " ";
+                    sql = sql + "INSERT INTO " + tmpDBName + mstTableName + " ";
+                    sql = sql + "SELECT * FROM " + mainDBName + mstTableName + " ";
                     sql = sql + "WHERE FolderID = " + fiD + " ";
                     dataContext.ExecuteCommand(sql);
                 }
@@ -809,16 +809,16 @@ namespace Ixvilix.Construction.MaterialDM
                     if (fileID == null)
                     {
                         sql = string.Empty;
-                        sql = sql + "INSERT INTO " + desDBName + trnTableName + " ";
-                        sql = sql + "SELECT * FROM " + srcDBName + trnTableName + " ";
+                        sql = sql + "INSERT INTO " + tmpDBName + trnTableName + " ";
+                        sql = sql + "SELECT * FROM " + mainDBName + trnTableName + " ";
                         sql = sql + "WHERE FolderID = " + fiD + " ";
                         dataContext.ExecuteCommand(sql);
                     }
                     else
                     {
                         sql = string.Empty;
-                        sql = sql + "INSERT INTO " + desDBName + trnTableName + " ";
-                        sql = sql + "SELECT * FROM " + srcDBName + trnTableName + " ";
+                        sql = sql + "INSERT INTO " + tmpDBName + trnTableName + " ";
+                        sql = sql + "SELECT * FROM " + mainDBName + trnTableName + " ";
                         sql = sql + "WHERE FolderID = " + fiD + " ";
                         sql = sql + "AND FileID = " + fiD_FileID + " ";
                         dataContext.ExecuteCommand(sql);
@@ -828,11 +828,11 @@ namespace Ixvilix.Construction.MaterialDM
 
         public static void ReadFromTmp(AppDataContext dataContext, int folderID, bool incMaster, bool incFile, int? fileID = null)
         {
-            // In this method data flows from the temp database (desDBName) into the main one
-            // (srcDBName). The temp SysFolder row is renumbered but never copied back, so the
+            // In this method data flows from the temp database (tmpDBName) into the main one
+            // (mainDBName). The temp SysFolder row is renumbered but never copied back, so the
             // target folder's own row stays as it is.
-            string srcDBName = AppSettings.ProFile.Database.DatabaseName + ".dbo.";
-            string desDBName = AppSettings.ProFile.Database.DatabaseNameTmp + ".dbo.";
+            string mainDBName = AppSettings.ProFile.Database.DatabaseName + ".dbo.";
+            string tmpDBName = AppSettings.ProFile.Database.DatabaseNameTmp + ".dbo.";
 
             string fiD = SfcConvert.ToString(folderID);
             string fiD_FileID = SfcSqlString.ConvertSQL(fileID);
@@ -840,7 +840,7 @@ namespace Ixvilix.Construction.MaterialDM
             string sql = null;
 
             sql = string.Empty;
-            sql = sql + "UPDATE " + desDBName + "SysFolder ";
+            sql = sql + "UPDATE " + tmpDBName + "SysFolder ";
             // There is no WHERE here, so every SysFolder row in the temp database is renumbered to
             // the target folder. This lets data exported from one folder load into another.
             sql = sql + "SET FolderID = " + fiD + " ";
@@ -851,13 +851,13 @@ namespace Ixvilix.Construction.MaterialDM
                     sql = string.Empty;
                     // The target folder's rows are deleted before the insert, so an import
                     // replaces the folder's data rather than merging into it.
-                    sql = sql + "DELETE FROM " + srcDBName + mstTableName + " ";
+                    sql = sql + "DELETE FROM " + mainDBName + mstTableName + " ";
                     sql = sql + "WHERE FolderID = " + fiD + " ";
                     dataContext.ExecuteCommand(sql);
 
                     sql = string.Empty;
-                    sql = sql + "INSERT INTO " + srcDBName + mstTableName + " ";
-                    sql = sql + "SELECT * FROM " + desDBName + mstTableName + " ";
+                    sql = sql + "INSERT INTO " + mainDBName + mstTableName + " ";
+                    sql = sql + "SELECT * FROM " + tmpDBName + mstTableName + " ";
                     dataContext.ExecuteCommand(sql);
                 }
 
@@ -866,20 +866,20 @@ namespace Ixvilix.Construction.MaterialDM
                 if (fileID == null)
                 {
                     sql = string.Empty;
-                    sql = sql + "DELETE FROM " + srcDBName + "TrnMtrFile ";
+                    sql = sql + "DELETE FROM " + mainDBName + "TrnMtrFile ";
                     sql = sql + "WHERE FolderID = " + fiD + " ";
                     dataContext.ExecuteCommand(sql);
                 }
                 else
                 {
                     sql = string.Empty;
-                    sql = sql + "DELETE FROM " + srcDBName + "TrnMtrFile ";
+                    sql = sql + "DELETE FROM " + mainDBName + "TrnMtrFile ";
                     sql = sql + "WHERE FolderID = " + fiD + " ";
                     sql = sql + "AND FileID = " + fiD_FileID + " ";
                     dataContext.ExecuteCommand(sql);
 
                     sql = string.Empty;
-                    sql = sql + "UPDATE " + desDBName + "TrnMtrFile ";
+                    sql = sql + "UPDATE " + tmpDBName + "TrnMtrFile ";
                     sql = sql + "SET FileID = " + fiD_FileID + " ";
                     // This also has no WHERE: every temp TrnMtrFile row takes the given FileID,
                     // which assumes the temp database holds a single file.
@@ -889,8 +889,8 @@ namespace Ixvilix.Construction.MaterialDM
                 foreach (string trnTableName in AppConstants.TrnTableNames)
                 {
                     sql = string.Empty;
-                    sql = sql + "INSERT INTO " + srcDBName + trnTableName + " ";
-                    sql = sql + "SELECT * FROM " + desDBName + trnTableName + " ";
+                    sql = sql + "INSERT INTO " + mainDBName + trnTableName + " ";
+                    sql = sql + "SELECT * FROM " + tmpDBName + trnTableName + " ";
                     dataContext.ExecuteCommand(sql);
                 }
             }
@@ -979,7 +979,7 @@ namespace Ixvilix.Construction.MaterialDM
                     this.txtTargetInfo.Value = AppSettings.ProFile.Database.TargetFolderName;
                     // Export and Import default to OutputFolderPath\<TargetFolderName>.zdb.
                     string filePath = AppSettings.ProFile.Database.OutputFolderPath;
-                    string fileName = AppSettings.ProFile.Database.TargetFolderName + ".zdb";
+                    string fileName = AppSettings.ProFile.Database.TargetFolderName + AppConstants.BackupFileExtension;
                     this.txtFilePath.Value = System.IO.Path.Combine(filePath, fileName);
                     break;
             }
@@ -1038,7 +1038,7 @@ namespace Ixvilix.Construction.MaterialDM
             //パス
             string initPath = this.txtFilePath.Value;
             //既定の拡張子
-            string defaultExt = "zdb";
+            string defaultExt = AppConstants.BackupFileExtensionWithoutSeparator;
             //フィルタ文字列の作成
             string filter;
             switch (this._dbManageMode)

@@ -150,7 +150,7 @@ namespace Ixvilix.Construction.MaterialDM
       {
         // フォルダ一覧を取得
         var query = data.Table.SysFolder
-                              .Where(item => item.FolderID > 0)
+                              .Where(item => item.FolderID > AppConstants.DefaultMasterFolderID)
                               .OrderBy(item => item.FolderID);
         // Only folders with FolderID above 0 are listed; the duplicate-name checks use the same
         // filter.
@@ -173,7 +173,7 @@ namespace Ixvilix.Construction.MaterialDM
       {
         case CreateMode.AddNew:  
           // 新規フォルダ作成（コピー処理無し）
-          DBManagerDialog.CreateFolder(this.txtFolderName.Value, 0, false);
+          DBManagerDialog.CreateFolder(this.txtFolderName.Value, AppConstants.DefaultMasterFolderID, false);
           break;
 
         case CreateMode.CopyMaster:  
@@ -240,7 +240,7 @@ namespace Ixvilix.Construction.MaterialDM
           {
             // 作成フォルダ名の事前チェック 
             int count = data.Table.SysFolder
-                                  .Where(item => item.FolderName == this.txtFolderName.Value && item.FolderID > 0)
+                                  .Where(item => item.FolderName == this.txtFolderName.Value && item.FolderID > AppConstants.DefaultMasterFolderID)
                                   .Count();
             if (count > 0)
             {
@@ -261,7 +261,7 @@ namespace Ixvilix.Construction.MaterialDM
           {
             // 作成フォルダ名の事前チェック 
             int count = data.Table.SysFolder
-                                  .Where(item => item.FolderName == this.txtFolderName.Value && item.FolderID > 0 && item.FolderID != this._folderList[this.sheFolderList.ActiveMRowIndex].FolderID)
+                                  .Where(item => item.FolderName == this.txtFolderName.Value && item.FolderID > AppConstants.DefaultMasterFolderID && item.FolderID != this._folderList[this.sheFolderList.ActiveMRowIndex].FolderID)
                                   .Count();
             if (count > 0)
             {

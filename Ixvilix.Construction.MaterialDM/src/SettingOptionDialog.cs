@@ -129,7 +129,7 @@ namespace Ixvilix.Construction.MaterialDM
         private void SaveScreen()
         {
             //接続文字列
-            AppSettings.ProFile.Database.BaseConnectionString = ((string)(object)cboBaseConnectionString.Value);
+            AppSettings.ProFile.Database.BaseConnectionString = (string)cboBaseConnectionString.Value;
             AppSettings.ProFile.Database.BaseBackupSqlString = txtBaseBackupSqlString.Value;
             AppSettings.ProFile.Database.BaseRestoreSqlString = txtBaseRestoreSqlString.Value;
             AppSettings.ProFile.Database.InstanceName = txtInstanceName.Value;
@@ -141,8 +141,8 @@ namespace Ixvilix.Construction.MaterialDM
             AppSettings.ProFile.Database.PhysicalFilePath = txtPhysicalFilePath.Value;
             AppSettings.ProFile.Database.PhysicalLogFilePath = txtPhysicalLogFilePath.Value;
             AppSettings.ProFile.Database.CommandTimeout = (int)numCommandTimeout.Value;
-            AppSettings.ProFile.OleDb.BaseConnectionString = ((string)(object)txtOleDbBaseConnectionString.Value);
-            AppSettings.ProFile.OleDb.ProviderName = ((string)(object)cboProviderName.Value);
+            AppSettings.ProFile.OleDb.BaseConnectionString = (string)txtOleDbBaseConnectionString.Value;
+            AppSettings.ProFile.OleDb.ProviderName = (string)cboProviderName.Value;
             // This direct cast throws if the combo has no selection, because its Value is then not
             // a DatabaseBackupMode.
             AppSettings.ProFile.Database.BackupMode = (DatabaseBackupMode)cboDatabaseBackupMode.Value;
@@ -217,28 +217,28 @@ namespace Ixvilix.Construction.MaterialDM
             // データベースのバックアップ及び復元ができる状態かを判定
             if (txtInstanceName.Value != null)
             {
-                bool flg = false;
+                bool canBackup = false;
 
                 // The "(local)" prefix is matched ignoring case under the current culture, so
                 // "(LOCAL)\SQLEXPRESS" also counts as a local server.
                 if (txtInstanceName.Value.StartsWith("(local)", StringComparison.CurrentCultureIgnoreCase))
                 {
                     // (local) で始まる場合は、ローカルサーバインスタンスのためバックアップ可能（インスタンスが一つの場合）
-                    flg = true;
+                    canBackup = true;
                 }
                 else if (txtIoShareFolderPathOfServer.Value != null && txtIoShareFolderPathOfClient.Value != null)
                 {
                     // 『データベースサーバ上のフォルダパス』と『クライアント上のフォルダパス』が入力済みであればバックアップ可能
-                    flg = true;
+                    canBackup = true;
                 }
 
                 // バックアップ及び復元ができる条件を満たす場合は設定画面を有効に、できない場合は無効にする
-                cboDatabaseBackupMode.Enabled = flg;
-                btnDatabaseBackupFolderPath.Enabled = flg;
-                txtDatabaseBackupFolderPath.Enabled = flg;
+                cboDatabaseBackupMode.Enabled = canBackup;
+                btnDatabaseBackupFolderPath.Enabled = canBackup;
+                txtDatabaseBackupFolderPath.Enabled = canBackup;
 
                 // サーバ側でバックアップ及び復元ができない場合は『バックアップモード』を自動で変更
-                if (!flg)
+                if (!canBackup)
                 {
                     // If backup is not possible, the mode is forced to NonBackup. That value is
                     // then written to the profile by SaveScreen when the dialog is confirmed with
@@ -299,7 +299,6 @@ namespace Ixvilix.Construction.MaterialDM
             // This handler is shared by the three folder buttons; sender picks the target text box
             // and the prompt. For a sender that matches none of them, txt stays null and nothing
             // happens.
-            SfcButton btn = (SfcButton)sender;
             SfcTextBox txt = null;
             string msg = string.Empty;
 
