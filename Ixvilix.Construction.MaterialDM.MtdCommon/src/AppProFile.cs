@@ -225,8 +225,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
                 {
                     // Only names that begin with "(local)" count as local. A name such as ".",
                     // "localhost" or the machine name is treated as remote.
-                    bool isLocalInstance = InstanceName.StartsWith("(local)", StringComparison.CurrentCultureIgnoreCase);
-                    return isLocalInstance;
+                    return InstanceName.StartsWith("(local)", StringComparison.CurrentCultureIgnoreCase);
                 }
             }
 
@@ -447,8 +446,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
             {
                 // Any ] is doubled inside the brackets, so a name containing ] still produces a
                 // single valid identifier.
-                string deleteSql = "DROP DATABASE [" + DatabaseNameTmp.Replace("]", "]]") + "]";
-                return deleteSql;
+                return "DROP DATABASE [" + DatabaseNameTmp.Replace("]", "]]") + "]";
             }
 
             /// <summary>バックアップ用のSQL文を取得します。</summary>

@@ -350,7 +350,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
         /// <summary>舗装用（0）か一般用（それ以外）か。DrawGraph と同じ判定</summary>
         private bool IsPaveStyle()
         {
-            return _dataStore.TrnMtrFile.SieveTestOutputStyle == 0;
+            return _dataStore.TrnMtrFile.SieveTestOutputStyle == SieveTestOutputStyleItem.Pave;
         }
 
         private string[] FormSieves()
@@ -375,11 +375,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
             {
                 return SieveSize2.String.Contains(s);
             }
-            if (s == "009500" && _dataStore.TrnMtrFile.UsingSieve009500 == 0)
+            if (s == "009500" && _dataStore.TrnMtrFile.UsingSieve009500 == (int)YesNoType.No)
             {
                 return false;
             }
-            if (s == "001180" && _dataStore.TrnMtrFile.UsingSieve001180 == 0)
+            if (s == "001180" && _dataStore.TrnMtrFile.UsingSieve001180 == (int)YesNoType.No)
             {
                 return false;
             }

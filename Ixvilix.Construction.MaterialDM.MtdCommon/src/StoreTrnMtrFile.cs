@@ -439,14 +439,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdCommon
         /// </summary>
         public System.Nullable<decimal> GetWaterDensity(System.Nullable<decimal> waterTemp)
         {
-            System.Nullable<decimal> waterDensity;
-            waterDensity = null;
             // The temperature is formatted with two digits to build the setting key. Example: 5
             // becomes "Temp05". A null temperature looks up the bare "Temp" key.
             string waterTemp2Char = (waterTemp == null) ? "" :
                                     SfcConvert.ToString(waterTemp.Value, "00");
-            waterDensity = AppSettings.GetSysSettingsValue<decimal?>("WaterDensity", "Temp" + waterTemp2Char);
-            return waterDensity;
+            return AppSettings.GetSysSettingsValue<decimal?>("WaterDensity", "Temp" + waterTemp2Char);
         }
 
         #endregion 公開函式

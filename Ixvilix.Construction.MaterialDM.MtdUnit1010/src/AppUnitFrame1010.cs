@@ -72,9 +72,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 		/// <returns>DialogResult.OKのとき画面を閉じてよい</returns>
 		private DialogResult CheckValidity()
 		{
-			DialogResult result = DialogResult.OK;
-
-			return result;
+			return DialogResult.OK;
 		}
 
 		/// <summary>
@@ -84,7 +82,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 		private void SettingScreen()
 		{
 			// 調書データの設定状態に基づいて画面入力を制御する
-			if(_dataStore.TrnMtrFile.SettingStatus == 0)
+			if(_dataStore.TrnMtrFile.SettingStatus == SettingStatus.Default)
 			{
 				btnSave.Enabled			= false;
 				btnOutputExcel.Enabled	= false;
@@ -317,7 +315,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
 				// An unsaved base setting (status 0) forces the dialog open even when
 				// StartupBaseDialog is not 1.
-				if(_dataStore.TrnMtrFile.SettingStatus == 0 || dialogOpen)
+				if(_dataStore.TrnMtrFile.SettingStatus == SettingStatus.Default || dialogOpen)
 				{
 					// 基本情報画面を開く
 					btnSettingBase.PerformClick();
@@ -497,11 +495,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 					// ふるい分け
 					switch(_dataStore.TrnMtrFile.SieveTestOutputStyle)
 					{
-						case 0:
+						case SieveTestOutputStyleItem.Pave:
 							_subFrame = new SubFrame010(_dataStore);
 							break;
 
-						case 1:
+						case SieveTestOutputStyleItem.Univ:
 							_subFrame = new SubFrame011(_dataStore);
 							break;
 					}

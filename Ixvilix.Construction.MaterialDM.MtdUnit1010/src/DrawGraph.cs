@@ -46,8 +46,8 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             int rowIndex = drawRowIndex ?? -1;
 
             // ふるい目寸法の範囲
-            float sieveMin = (float)SieveSize.Log[13];                                    // （X軸最小値 = 粒径の最小値）
-            float sieveMax = (float)SieveSize.Log[0];                                     // （X軸最大値 = 粒径の最大値）
+            float sieveMin = (float)SieveSize.Log[(int)SieveSize.Index._0_075];           // （X軸最小値 = 粒径の最小値）
+            float sieveMax = (float)SieveSize.Log[(int)SieveSize.Index._53];              // （X軸最大値 = 粒径の最大値）
             float sieveRange = sieveMax - sieveMin;
 
             // 通過重量百分率の範囲
@@ -115,7 +115,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             {
                 // This allocation is always replaced by one of the getters, since every listed
                 // symbol has a case; its length does not decide how many points are read.
-                decimal?[] dataArray = new decimal?[14];
+                decimal?[] dataArray = new decimal?[SieveSize.Count];
                 switch (symType)
                 {                                                                           // 表示対象別のデータを取得
                     case SymbolType.GradingMin:
@@ -143,7 +143,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                     // simply drops out and the line joins its neighbours directly.
                     if (dataArray[index] != null)
                     {                                                                       // 粒径ぺ－ふるいの最大～最小のふるい寸法を（X軸項目）を取得し次第処理を継続する
-                        float sieveSize = _dataStore.TrnMtrFile.SieveTestOutputStyle == 0
+                        float sieveSize = _dataStore.TrnMtrFile.SieveTestOutputStyle == SieveTestOutputStyleItem.Pave
                             ? (float)SieveSize.Log[index]
                             : (float)SieveSize2.Log[index];                                 // 粒径 -ふるい寸法
                         float passageRate = (float)dataArray[index].Value;                  // 通過重量百分率配列（ＹＭＡＸ＝１００％）
@@ -238,8 +238,8 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
         public void Mtr0100_Univ(int pageID, bool beforeDrawClear, SfcGraphics graphics)
         {
             // ふるい目寸法の範囲
-            float sieveMin = (float)SieveSize2.Log[18];                                   // （X軸最小値 = 粒径の最小値）
-            float sieveMax = (float)SieveSize2.Log[0];                                  // （X軸最大値 = 粒径の最大値）
+            float sieveMin = (float)SieveSize2.Log[(int)SieveSize2.FreeSize.D000075Log];  // （X軸最小値 = 粒径の最小値）
+            float sieveMax = (float)SieveSize2.Log[(int)SieveSize2.FreeSize.D106000Log]; // （X軸最大値 = 粒径の最大値）
             float sieveRange = sieveMax - sieveMin;
 
             // 通過重量百分率の範囲
@@ -290,7 +290,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
             foreach (var symType in symbols)
             {
-                decimal?[] dataArray = new decimal?[19];
+                decimal?[] dataArray = new decimal?[SieveSize2.Count];
                 switch (symType)
                 {                                                                           // 表示対象別のデータを取得
                     case SymbolType.GradingMin:
@@ -316,7 +316,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                 {
                     if (dataArray[index] != null)
                     {                                                                       // 粒径ぺ－ふるいの最大～最小のふるい寸法を（X軸項目）を取得し次第処理を継続する
-                        float sieveSize = _dataStore.TrnMtrFile.SieveTestOutputStyle == 0
+                        float sieveSize = _dataStore.TrnMtrFile.SieveTestOutputStyle == SieveTestOutputStyleItem.Pave
                             ? (float)SieveSize.Log[index]
                             : (float)SieveSize2.Log[index];                                 // 粒径 -ふるい寸法
                         float passageRate = (float)dataArray[index].Value;                  // 通過重量百分率配列（ＹＭＡＸ＝１００％）
@@ -395,9 +395,9 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             // Style 0 gives the 14-sieve layout from 53 down to 0.075; any other value gives 19
             // sieves adding 106, 75, 63, 16 and 0.425. Both layouts list sieves largest first,
             // which the plotting loops rely on.
-            if (_dataStore.TrnMtrFile.SieveTestOutputStyle == 0)
+            if (_dataStore.TrnMtrFile.SieveTestOutputStyle == SieveTestOutputStyleItem.Pave)
             {
-                values = new decimal?[14];
+                values = new decimal?[SieveSize.Count];
                 values[i++] = row10.GradingMin053000;
                 values[i++] = row10.GradingMin037500;
                 values[i++] = row10.GradingMin031500;
@@ -415,7 +415,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             }
             else
             {
-                values = new decimal?[19];
+                values = new decimal?[SieveSize2.Count];
                 values[i++] = row10.GradingMin106000;
                 values[i++] = row10.GradingMin075000;
                 values[i++] = row10.GradingMin063000;
@@ -451,9 +451,9 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             decimal?[] values = null;
             TrnMtr0010 row10 = page.TrnMtr0010;
 
-            if (_dataStore.TrnMtrFile.SieveTestOutputStyle == 0)
+            if (_dataStore.TrnMtrFile.SieveTestOutputStyle == SieveTestOutputStyleItem.Pave)
             {
-                values = new decimal?[14];
+                values = new decimal?[SieveSize.Count];
                 values[i++] = row10.GradingMax053000;
                 values[i++] = row10.GradingMax037500;
                 values[i++] = row10.GradingMax031500;
@@ -471,7 +471,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             }
             else
             {
-                values = new decimal?[19];
+                values = new decimal?[SieveSize2.Count];
                 values[i++] = row10.GradingMax106000;
                 values[i++] = row10.GradingMax075000;
                 values[i++] = row10.GradingMax063000;
@@ -507,9 +507,9 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             decimal?[] values = null;
             TrnMtr0100 row = page.TrnMtr0100;
 
-            if (_dataStore.TrnMtrFile.SieveTestOutputStyle == 0)
+            if (_dataStore.TrnMtrFile.SieveTestOutputStyle == SieveTestOutputStyleItem.Pave)
             {
-                values = new decimal?[14];
+                values = new decimal?[SieveSize.Count];
                 values[i++] = row.AvgPassageRate053000;
                 values[i++] = row.AvgPassageRate037500;
                 values[i++] = row.AvgPassageRate031500;
@@ -527,7 +527,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             }
             else
             {
-                values = new decimal?[19];
+                values = new decimal?[SieveSize2.Count];
                 values[i++] = row.AvgPassageRate106000;
                 values[i++] = row.AvgPassageRate075000;
                 values[i++] = row.AvgPassageRate063000;
@@ -566,9 +566,9 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             // caller passing a row index must have ensured it exists.
             TrnMtr0110 row = page.TrnMtr0110.Single(item => item.RowIndex == rowIndex);
 
-            if (_dataStore.TrnMtrFile.SieveTestOutputStyle == 0)
+            if (_dataStore.TrnMtrFile.SieveTestOutputStyle == SieveTestOutputStyleItem.Pave)
             {
-                values = new decimal?[14];
+                values = new decimal?[SieveSize.Count];
                 values[i++] = row.PassageRate053000;
                 values[i++] = row.PassageRate037500;
                 values[i++] = row.PassageRate031500;
@@ -586,7 +586,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             }
             else
             {
-                values = new decimal?[19];
+                values = new decimal?[SieveSize2.Count];
                 values[i++] = row.PassageRate106000;
                 values[i++] = row.PassageRate075000;
                 values[i++] = row.PassageRate063000;

@@ -28,13 +28,13 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             /// <summary>
             /// A 1 marks a row to generate. The length matches _rowCount.
             /// </summary>
-            public int[] IsMakingRow = new int[1];
+            public int[] IsMakingRow = new int[_rowCount];
 
             public string MaterialID;
 
             public ReturnValue()
             {
-                for (int i = 0; i < 1; i++)
+                for (int i = 0; i < _rowCount; i++)
                 {
                     this.IsMakingRow[i] = 0;
                 }
@@ -134,7 +134,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
         private void SetReturnValue()
         {
-            for (int i = 0; i < 1; i++)
+            for (int i = 0; i < _rowCount; i++)
             {
                 this._returnValue.IsMakingRow[i] = 1;
             }

@@ -150,10 +150,10 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             // Excel's ggg/e codes. Any other value keeps the template's own format.
             switch (printDateFormatType)
             {
-                case 1:
+                case PrintDateFormatType.Gregoriano:
                     sheet["ReportDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
-                case 2:
+                case PrintDateFormatType.Japanese:
                     sheet["ReportDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
             }
@@ -225,11 +225,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             // always share one notation.
             switch (printDateFormatType)
             {
-                case 1:
+                case PrintDateFormatType.Gregoriano:
                     sheet["TestDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     sheet["SamplingDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
-                case 2:
+                case PrintDateFormatType.Japanese:
                     sheet["TestDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     sheet["SamplingDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
@@ -420,11 +420,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
             switch (printDateFormatType)
             {
-                case 1:
+                case PrintDateFormatType.Gregoriano:
                     sheet["TestDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     sheet["SamplingDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
-                case 2:
+                case PrintDateFormatType.Japanese:
                     sheet["TestDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     sheet["SamplingDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
@@ -671,11 +671,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
             switch (printDateFormatType)
             {
-                case 1:
+                case PrintDateFormatType.Gregoriano:
                     sheet["TestDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     sheet["SamplingDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
-                case 2:
+                case PrintDateFormatType.Japanese:
                     sheet["TestDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     sheet["SamplingDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
@@ -843,11 +843,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
             switch (printDateFormatType)
             {
-                case 1:
+                case PrintDateFormatType.Gregoriano:
                     sheet["TestDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     sheet["SamplingDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
-                case 2:
+                case PrintDateFormatType.Japanese:
                     sheet["TestDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     sheet["SamplingDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
@@ -988,11 +988,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 
             switch (printDateFormatType)
             {
-                case 1:
+                case PrintDateFormatType.Gregoriano:
                     sheet["TestDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     sheet["SamplingDate"].Format = "yyyy\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
-                case 2:
+                case PrintDateFormatType.Japanese:
                     sheet["TestDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     sheet["SamplingDate"].Format = "ggg e\" 年 \"m\" 月 \"d\" 日\";@";
                     break;
@@ -1299,9 +1299,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             // The template is looked up just before CopySheet, which is given only the new name.
             // The copy then takes the name outputSheetName.
             xlFile.CopySheet(outputSheetName);
-            SfcExcelSheet xlSheet = xlFile[outputSheetName];
-
-            return xlSheet;
+            return xlFile[outputSheetName];
         }
 
         /// <summary>

@@ -346,7 +346,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                             // value gives 011.
                             if ((int)this.shePages.Cells[r, pageInfo.CellKey].Value == 1)
                             {
-                                if (_dataStore.TrnMtrFile.SieveTestOutputStyle == 0)
+                                if (_dataStore.TrnMtrFile.SieveTestOutputStyle == SieveTestOutputStyleItem.Pave)
                                 {
                                     output.OutputPage010(_dataStore.Pages[r].TrnMtrPage.PageID);
                                 }

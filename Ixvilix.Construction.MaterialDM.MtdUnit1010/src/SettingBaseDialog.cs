@@ -196,7 +196,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             // A file whose settings were never confirmed (status 0) treats every page as new, so
             // SaveScreen stamps their test dates. SaveScreen then sets status 1, so this happens
             // only until the first OK.
-            if (_dataStore.TrnMtrFile.SettingStatus == 0)
+            if (_dataStore.TrnMtrFile.SettingStatus == SettingStatus.Default)
             {
                 _newPageList.AddRange(_dataStore.EditPages);
             }
@@ -303,7 +303,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
                 pageStore.TrnMtr0300.TestDate = pageStore.TrnMtrPage.PageDate;
             }
 
-            _dataStore.TrnMtrFile.SettingStatus = 1;
+            _dataStore.TrnMtrFile.SettingStatus = SettingStatus.Finished;
         }
 
         /// <summary>

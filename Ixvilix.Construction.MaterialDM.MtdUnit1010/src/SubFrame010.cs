@@ -76,11 +76,11 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 			// This greys the cell block from the first sample's residual mass through the grading
 			// maximum for a sieve the file does not use. SetRecalcFrame skips these cells when
 			// recolouring, so the grey survives mode changes.
-			if (_dataStore.TrnMtrFile.UsingSieve009500 == 0)
+			if (_dataStore.TrnMtrFile.UsingSieve009500 == (int)YesNoType.No)
 			{
 				this.sheGrading[0, "ResidualMass009500_00", 0, "GradingMax009500"].BackColor = AppColors.Disable;
 			}
-			if (_dataStore.TrnMtrFile.UsingSieve001180 == 0)
+			if (_dataStore.TrnMtrFile.UsingSieve001180 == (int)YesNoType.No)
 			{
 				this.sheGrading[0, "ResidualMass001180_00", 0, "GradingMax001180"].BackColor = AppColors.Disable;
 			}
@@ -151,8 +151,8 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 			{
 				// The 9.5 and 1.18 sieves can be switched off per file. Their cells keep the
 				// Disable colour from the constructor but still receive the shared editor.
-				bool isUnusedSieve = (SieveSize.Value[i] == 9.5m && _dataStore.TrnMtrFile.UsingSieve009500 == 0)
-					|| (SieveSize.Value[i] == 1.18m && _dataStore.TrnMtrFile.UsingSieve001180 == 0);
+				bool isUnusedSieve = (SieveSize.Value[i] == 9.5m && _dataStore.TrnMtrFile.UsingSieve009500 == (int)YesNoType.No)
+					|| (SieveSize.Value[i] == 1.18m && _dataStore.TrnMtrFile.UsingSieve001180 == (int)YesNoType.No);
 				for (int ii = 0; ii < subDataCount; ii++)
 				{
 					string iiStr = SfcConvert.ToString(ii, "00");
@@ -628,7 +628,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
 			// There is one slot per graph point, in Items order, 53 first and 0.075 last; the tray
 			// has no point. SieveSize.Log must use the same order, because sieveLog[i] gives the X of
 			// point i.
-			decimal?[] passageRate = new decimal?[14];
+			decimal?[] passageRate = new decimal?[SieveSize.Count];
 			if (sampleIndex == -1)
 			{
 				TrnMtr0100 mtr0100 = _usingPages[_curPageIndex].TrnMtr0100;

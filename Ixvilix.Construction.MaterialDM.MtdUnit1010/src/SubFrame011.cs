@@ -1235,7 +1235,7 @@ namespace Ixvilix.Construction.MaterialDM.MtdUnit1010
             // The 19 slots follow FreeSize order, index 0 being D106000Log and 18 being
             // D000075Log. This must match the order of gphGrading.Items and of SieveSize2.Log, or
             // points land on the wrong sieve.
-            decimal?[] passage = new decimal?[19];
+            decimal?[] passage = new decimal?[SieveSize2.Count];
 
             TrnMtr0110 mtr0110 = _usingPages[_curPageIndex].TrnMtr0110[0];
 
